@@ -1,0 +1,28 @@
+using System;
+using System.Windows.Forms;
+
+namespace Herd_dimension
+{
+    public partial class Form1 : Form
+    {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void cARREGARSIMULAÇÃOToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            carregar();
+        }
+
+        private void ferramentasToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            simulacao();
+        }
+
+        private void label32_Click(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

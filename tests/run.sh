@@ -1,0 +1,20 @@
+#!/usr/bin/env bash
+# Installs what a fresh Debian machine lacks (Mono with WinForms, Xvfb, a CUPS printer that
+# writes PDF files), then builds the program and runs its tests under Xvfb in the Brazilian
+# culture the program is written for.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v cupsd >/dev/null || [ ! -e /usr/lib/cups/backend/cups-pdf ]; then
+    apt-get update
+    DEBIAN_FRONTEND=noninteractive apt-get install -y mono-devel xvfb xauth cups printer-driver-cups-pdf
+fi
+if ! lpstat -r >/dev/null 2>&1; then
+    /usr/sbin/cupsd
+    sleep 2
+fi
+if ! lpstat -p PDF >/dev/null 2>&1; then
+    lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
+    lpadmin -d PDF
+fi
+export LANG=pt_BR.UTF-8 DOTNET_CLI_UI_LANGUAGE=en DOTNET_CLI_TELEMETRY_OPTOUT=1 DOTNET_NOLOGO=1
+xvfb-run -a dotnet test tests/Herd_dimension.Tests --logger "console;verbosity=normal"
