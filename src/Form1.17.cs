@@ -24,5 +24,9 @@ namespace Herd_dimension
         {
 
         }
+
+        private void SplashStart()
+        {
+        }
     }
 }

@@ -1,0 +1,9 @@
+namespace Herd_dimension
+{
+    partial class Form1
+    {
+        private void InitializeComponentPart7()
+        {
+        }
+    }
+}
