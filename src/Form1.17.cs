@@ -25,8 +25,13 @@ namespace Herd_dimension
 
         }
 
+        /// <summary>
+        /// Corre na thread que carregar() inicia: mostra a janela de abertura até que carregar
+        /// termine a leitura e encerre a thread.
+        /// </summary>
         private void SplashStart()
         {
+            Application.Run(new Form2());
         }
     }
 }

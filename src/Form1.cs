@@ -594,9 +594,9 @@ namespace Herd_dimension
                 str.WriteLine(a);
                 a = qss3.Text;
                 str.WriteLine(a);
-                a = qss5.Text;
-                str.WriteLine(a);
                 a = qss4.Text;
+                str.WriteLine(a);
+                a = qss5.Text;
                 str.WriteLine(a);
                 a = qss6.Text;
                 str.WriteLine(a);

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Herd_dimension;
@@ -72,7 +73,8 @@ namespace Herd_dimension.Tests
             timer.Interval = 100;
             timer.Tick += delegate
             {
-                foreach (Form aberta in Application.OpenForms)
+                Form[] abertas = Application.OpenForms.Cast<Form>().ToArray();
+                foreach (Form aberta in abertas)
                 {
                     if (aberta != Form && aberta.Visible && responder(aberta))
                     {
@@ -92,6 +94,45 @@ namespace Herd_dimension.Tests
                 timer.Dispose();
             }
             return respondidos;
+        }
+
+        /// <summary>A dialog answer: clicks the dialog's button captioned with this result (Mono's
+        /// message box gives its No button the DialogResult Cancel, so the caption decides).</summary>
+        public static Func<Form, bool> Botao(DialogResult resposta)
+        {
+            return delegate (Form dialogo)
+            {
+                foreach (Control c in dialogo.Controls)
+                {
+                    Button botao = c as Button;
+                    if (botao != null && botao.Text == resposta.ToString())
+                    {
+                        botao.PerformClick();
+                        return true;
+                    }
+                }
+                return false;
+            };
+        }
+
+        /// <summary>A file dialog answer: types the file name and presses Save/Open; a message box
+        /// after it is answered with OK.</summary>
+        public static Func<Form, bool> Arquivo(string caminho)
+        {
+            return delegate (Form dialogo)
+            {
+                Button aceitar = dialogo.AcceptButton as Button;
+                if (aceitar == null || aceitar.DialogResult != DialogResult.None)
+                    return Botao(DialogResult.OK)(dialogo);
+                foreach (Control c in dialogo.Controls)
+                {
+                    ComboBox nome = c as ComboBox;
+                    if (nome != null && nome.DropDownStyle == ComboBoxStyle.DropDown)
+                        nome.Text = caminho;
+                }
+                aceitar.PerformClick();
+                return true;
+            };
         }
 
         public void Dispose()
