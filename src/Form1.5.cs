@@ -237,7 +237,7 @@ namespace Herd_dimension
                 for (i = 0; i < max; i++) g.DrawString(item[i], fonte1, Brushes.Black, ini, (vd + i + 2) * linha + n1 + n2);
 
                 item[0] = "QTDE"; item[1] = qs1fp.Text; item[2] = qs2fp.Text; item[3] = qs3fp.Text; item[4] = qs4fp.Text; item[5] = qs5fp.Text;
-                item[6] = qs6fp.Text; item[7] = qs8fp.Text; item[9] = qs9fp.Text; item[10] = qs10fp.Text; item[11] = qs11fp.Text;
+                item[6] = qs6fp.Text; item[7] = qs7fp.Text; item[8] = qs8fp.Text; item[9] = qs9fp.Text; item[10] = qs10fp.Text; item[11] = qs11fp.Text;
                 item[12] = qs12fp.Text; item[13] = qs13fp.Text; item[14] = qs14fp.Text; item[15] = qs15fp.Text;
                 for (i = 0; i < max; i++) g.DrawString(item[i], fonte1, Brushes.Black, va, (vd + i + 2) * linha + n1 + n2);
 
@@ -734,7 +734,7 @@ namespace Herd_dimension
 
                 item[0] = "ESPECIFICAÇÃO"; item[1] = ins1.Text; item[2] = ins2.Text; item[3] = ins3.Text; item[4] = ins4.Text; item[5] = ins5.Text;
                 item[6] = ins6.Text; item[7] = ins7.Text; item[8] = ins8.Text; item[9] = ins9.Text; item[10] = ins10.Text; item[11] = ins11.Text;
-                item[12] = ins12.Text; item[13] = ins13.Text; item[14] = ins15.Text; item[15] = ins15.Text;
+                item[12] = ins12.Text; item[13] = ins13.Text; item[14] = ins14.Text; item[15] = ins15.Text;
 
                 max = 16;
                 for (i = 0; i < max; i++) g.DrawString(item[i], fonte1, Brushes.Black, ini, (vd + i) * linha + n1 + n2);
@@ -1444,7 +1444,7 @@ namespace Herd_dimension
 
                 item[1] = "QTDE"; item[2] = cord.Text; item[3] = tresl.Text; item[4] = gel.Text; item[5] = gen.Text;
                 item[6] = desint.Text; item[7] = misra.Text; item[8] = tpneu.Text; item[9] = cmb.Text; item[10] = qmaq1.Text;
-                item[11] = qmaq2.Text; item[12] = qmaq4.Text; item[14] = qmaq5.Text; item[15] = qmaq6.Text; item[16] = qmaq7.Text;
+                item[11] = qmaq2.Text; item[12] = qmaq3.Text; item[13] = qmaq4.Text; item[14] = qmaq5.Text; item[15] = qmaq6.Text; item[16] = qmaq7.Text;
                 item[17] = "";
 
 
@@ -1537,7 +1537,7 @@ namespace Herd_dimension
                 for (i = 0; i < max; i++) g.DrawString(item[i], fonte1, Brushes.Black, vc, (vd + i) * linha + n1 + n2);
 
                 item[0] = "VU ANOS"; item[1] = vucmal.Text; item[2] = vucafor.Text; item[3] = vucultiv.Text; item[4] = vucofor.Text;
-                item[5] = vupulv.Text; item[6] = vuroca.Text; item[7] = vubotsem.Text; item[8] = vugrad.Text; item[9] = vusl.Text;
+                item[5] = vupulv.Text; item[6] = vuroca.Text; item[7] = vubotsem.Text; item[8] = vugrad.Text; item[9] = vusad.Text;
                 item[10] = vuptraz.Text; item[11] = vubl.Text; item[12] = vutcb.Text; item[13] = vuq1.Text; item[14] = vuq2.Text;
                 item[15] = vuq3.Text; item[16] = vuq4.Text; item[17] = "";
 
@@ -1656,7 +1656,7 @@ namespace Herd_dimension
 
                 for (i = 0; i < 2; i++) g.DrawString(item[i], fonte1, Brushes.Black, vb, (vf + i) * linha + n1 + n2);
 
-                item[0] = "TOTAL R$"; item[1] = vupg.Text;
+                item[0] = "TOTAL R$"; item[1] = thpg.Text;
 
                 for (i = 0; i < 2; i++) g.DrawString(item[i], fonte1, Brushes.Black, vc, (vf + i) * linha + n1 + n2);
 
@@ -1832,9 +1832,9 @@ namespace Herd_dimension
 
                 item[0] = "CUSTOS GERAIS"; item[1] = "VACINAS E MEDICAMENTOS"; item[2] = "MANUTENÇÃO BENFEITORIAS"; item[3] = "MANUTENÇÃO MAQ E EQUIP";
                 item[4] = "ENERGIA ELÉTRICA"; item[5] = "COMBUSTÍVEIS E LUBRIFICANTES"; item[6] = "INTERNET E TELEFONE"; item[7] = "SEGUROS";
-                item[8] = out1.Text; item[9] = out2.Text; item[10] = out3.Text; item[11] = out4.Text; item[11] = out5.Text;
+                item[8] = out1.Text; item[9] = out2.Text; item[10] = out3.Text; item[11] = out4.Text; item[12] = out5.Text;
 
-                max = 12;
+                max = 13;
 
                 for (i = 0; i < max; i++) g.DrawString(item[i], fonte1, Brushes.Black, ini, (vf + i) * linha + n1 + n2);
 
@@ -1854,7 +1854,7 @@ namespace Herd_dimension
                 e.Graphics.DrawRectangle(caneta2, va, vf * linha + n1, vb - va, linha);
                 e.Graphics.DrawRectangle(caneta2, vb, vf * linha + n1, vc - vb, linha);
 
-                // Frames 11 rows under the header, giving 12 rows in all to match max.
+                // Frames 12 rows under the header, giving 13 rows in all to match max.
                 for (i = 0; i < max - 1; i++)
                 {
                     e.Graphics.DrawRectangle(caneta2, ini, (1 + i + vf) * linha + n1, va - ini, linha);
@@ -1862,7 +1862,7 @@ namespace Herd_dimension
                     e.Graphics.DrawRectangle(caneta2, vb, (1 + i + vf) * linha + n1, vc - vb, linha);
                 }
 
-                // i is 11 here, so 9 + 13 = 22 for the 8.2 title, and the table starts at 24.
+                // i is 12 here, so 9 + 14 = 23 for the 8.2 title, and the table starts at 25.
                 vf += i + 2;
                 desc = "8.2. INSEMINAÇÃO ARTIFICIAL";
                 g.DrawString(desc, fontt, Brushes.Black, ini, (vf) * linha + n1 + n2);

@@ -4,9 +4,9 @@
 # culture the program is written for.
 set -euo pipefail
 cd "$(dirname "$0")/.."
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v cupsd >/dev/null || [ ! -e /usr/lib/cups/backend/cups-pdf ]; then
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v cupsd >/dev/null || [ ! -e /usr/lib/cups/backend/cups-pdf ] || ! command -v pdftotext >/dev/null; then
     apt-get update
-    DEBIAN_FRONTEND=noninteractive apt-get install -y mono-devel xvfb xauth cups printer-driver-cups-pdf
+    DEBIAN_FRONTEND=noninteractive apt-get install -y mono-devel xvfb xauth cups printer-driver-cups-pdf poppler-utils
 fi
 if ! lpstat -r >/dev/null 2>&1; then
     /usr/sbin/cupsd
