@@ -131,7 +131,7 @@ namespace Herd_dimension
             this.tss8.AutoSize = true;
             this.tss8.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tss8.ForeColor = System.Drawing.Color.DarkBlue;
-            this.tss8.Location = new System.Drawing.Point(376, 185);
+            this.tss8.Location = new System.Drawing.Point(376, 210);
             this.tss8.Name = "tss8";
             this.tss8.Size = new System.Drawing.Size(29, 16);
             this.tss8.TabIndex = 142;
@@ -150,7 +150,7 @@ namespace Herd_dimension
             this.tss7.AutoSize = true;
             this.tss7.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tss7.ForeColor = System.Drawing.Color.DarkBlue;
-            this.tss7.Location = new System.Drawing.Point(376, 210);
+            this.tss7.Location = new System.Drawing.Point(376, 185);
             this.tss7.Name = "tss7";
             this.tss7.Size = new System.Drawing.Size(29, 16);
             this.tss7.TabIndex = 141;
