@@ -1444,7 +1444,7 @@ namespace Herd_dimension
 
                 item[1] = "QTDE"; item[2] = cord.Text; item[3] = tresl.Text; item[4] = gel.Text; item[5] = gen.Text;
                 item[6] = desint.Text; item[7] = misra.Text; item[8] = tpneu.Text; item[9] = cmb.Text; item[10] = qmaq1.Text;
-                item[11] = qmaq2.Text; item[12] = qmaq4.Text; item[14] = qmaq5.Text; item[15] = qmaq6.Text; item[16] = qmaq7.Text;
+                item[11] = qmaq2.Text; item[12] = qmaq3.Text; item[13] = qmaq4.Text; item[14] = qmaq5.Text; item[15] = qmaq6.Text; item[16] = qmaq7.Text;
                 item[17] = "";
 
 
@@ -1537,7 +1537,7 @@ namespace Herd_dimension
                 for (i = 0; i < max; i++) g.DrawString(item[i], fonte1, Brushes.Black, vc, (vd + i) * linha + n1 + n2);
 
                 item[0] = "VU ANOS"; item[1] = vucmal.Text; item[2] = vucafor.Text; item[3] = vucultiv.Text; item[4] = vucofor.Text;
-                item[5] = vupulv.Text; item[6] = vuroca.Text; item[7] = vubotsem.Text; item[8] = vugrad.Text; item[9] = vusl.Text;
+                item[5] = vupulv.Text; item[6] = vuroca.Text; item[7] = vubotsem.Text; item[8] = vugrad.Text; item[9] = vusad.Text;
                 item[10] = vuptraz.Text; item[11] = vubl.Text; item[12] = vutcb.Text; item[13] = vuq1.Text; item[14] = vuq2.Text;
                 item[15] = vuq3.Text; item[16] = vuq4.Text; item[17] = "";
 
@@ -1656,7 +1656,7 @@ namespace Herd_dimension
 
                 for (i = 0; i < 2; i++) g.DrawString(item[i], fonte1, Brushes.Black, vb, (vf + i) * linha + n1 + n2);
 
-                item[0] = "TOTAL R$"; item[1] = vupg.Text;
+                item[0] = "TOTAL R$"; item[1] = thpg.Text;
 
                 for (i = 0; i < 2; i++) g.DrawString(item[i], fonte1, Brushes.Black, vc, (vf + i) * linha + n1 + n2);
 
