@@ -835,8 +835,8 @@ namespace Herd_dimension
             double femeasReposicaoCustos = bezerrasCustos + bezerrasDesmamaCustos + novilhasCustos;
 
             // Sal mineral, concentrado e leite das bezerras (Coeficientes, tabPage35, coluna TOTAL
-            // R$; relatório 8.5 a 8.7). O consumo é KG/DIA x Nº DIAS de um animal da categoria, como
-            // o TOTAL KG/CAB da forragem de verão (relatório 4.3), por isso vai vezes o rebanho.
+            // R$; relatório 8.5 a 8.7): a seção dos coeficientes já os dá para o rebanho de cada
+            // categoria.
             double salLactacaoVerao = Convert.ToDouble(rsvlv.Text);
             double salLactacaoInverno = Convert.ToDouble(rsvli.Text);
             double salVacasSecas = Convert.ToDouble(rsvs.Text);
@@ -860,8 +860,8 @@ namespace Herd_dimension
             // Forragens. Verão: custo de manutenção R$/ha (cmp, groupBox8, relatório 1.5) x área de
             // cada categoria (groupBox26, relatório 4.5). Inverno: custo de manutenção R$/ha
             // (cmanubp, groupBox4, relatório 2.5) x área (groupBox50, relatório 5.3). Conservada:
-            // custo/kg de M.S. (cmskgsm, relatório 3.5) x TOTAL KG por cabeça (groupBox48,
-            // relatório 5.2) x rebanho.
+            // custo/kg de M.S. (cmskgsm, relatório 3.5) x TOTAL KG da categoria (groupBox48,
+            // relatório 5.2), já calculado para o rebanho.
             double manutencaoVeraoHa = Convert.ToDouble(cmp.Text);
             double manutencaoInvernoHa = Convert.ToDouble(cmanubp.Text);
             double conservadaKgMs = Convert.ToDouble(cmskgsm.Text);
@@ -871,20 +871,20 @@ namespace Herd_dimension
             double areaInvernoVacas = Convert.ToDouble(vl5.Text) + Convert.ToDouble(vs5.Text);
             double areaInvernoBezerrasDesmama = Convert.ToDouble(bz605.Text);
             double areaInvernoNovilhas = Convert.ToDouble(nv5.Text);
-            double conservadaKgVacas = Convert.ToDouble(vl23.Text) * vacasLactacaoCustos + Convert.ToDouble(vs23.Text) * vacasSecasCustos;
-            double conservadaKgBezerrasDesmama = Convert.ToDouble(bz6023.Text) * bezerrasDesmamaCustos;
-            double conservadaKgNovilhas = Convert.ToDouble(nv23.Text) * novilhasCustos;
+            double conservadaKgVacas = Convert.ToDouble(vl23.Text) + Convert.ToDouble(vs23.Text);
+            double conservadaKgBezerrasDesmama = Convert.ToDouble(bz6023.Text);
+            double conservadaKgNovilhas = Convert.ToDouble(nv23.Text);
 
             // Vacas, na ordem das linhas do relatório 9.2.
             Label[] linhasCustoVacas = { csalvlac, csalvs, ccvvlac, ccivlac, ccvs, csmvac, cmpvac, cmbpvac, cmbenvac,
                 ciatfvac, cmovac, cvmvac, cmmeqvac, ceevac, cgvac, cintelvac, cseg, outrs };
             double[] valoresCustoVacas =
             {
-                (salLactacaoVerao + salLactacaoInverno) * vacasLactacaoCustos,
-                salVacasSecas * vacasSecasCustos,
-                concentradoLactacaoVerao * vacasLactacaoCustos,
-                concentradoLactacaoInverno * vacasLactacaoCustos,
-                concentradoVacasSecas * vacasSecasCustos,
+                salLactacaoVerao + salLactacaoInverno,
+                salVacasSecas,
+                concentradoLactacaoVerao,
+                concentradoLactacaoInverno,
+                concentradoVacasSecas,
                 conservadaKgMs * conservadaKgVacas,
                 manutencaoVeraoHa * areaVeraoVacas,
                 manutencaoInvernoHa * areaInvernoVacas,
@@ -914,12 +914,12 @@ namespace Herd_dimension
                 cmbpbz, cmbpnov, ciatffr, cmofr, cvmfr, cmbfr, cmmeqfr, ceefr, cgfr, csegfr, cintelfr, outsfr };
             double[] valoresCustoFemeas =
             {
-                leiteBezerrasCustos * bezerrasCustos,
-                salBezerrasDesmama * bezerrasDesmamaCustos,
-                salNovilhas * novilhasCustos,
-                concentradoBezerras * bezerrasCustos,
-                concentradoBezerrasDesmama * bezerrasDesmamaCustos,
-                concentradoNovilhas * novilhasCustos,
+                leiteBezerrasCustos,
+                salBezerrasDesmama,
+                salNovilhas,
+                concentradoBezerras,
+                concentradoBezerrasDesmama,
+                concentradoNovilhas,
                 conservadaKgMs * conservadaKgBezerrasDesmama,
                 conservadaKgMs * conservadaKgNovilhas,
                 manutencaoVeraoHa * areaVeraoBezerrasDesmama,
