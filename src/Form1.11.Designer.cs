@@ -703,9 +703,9 @@ namespace Herd_dimension
             this.label2.ForeColor = System.Drawing.Color.DarkBlue;
             this.label2.Location = new System.Drawing.Point(6, 153);
             this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(243, 16);
+            this.label2.Size = new System.Drawing.Size(221, 16);
             this.label2.TabIndex = 216;
-            this.label2.Text = "ÁREA DE OUTRAS CULTURAS CULTURA 1";
+            this.label2.Text = "ÁREA OUTRAS CULTURAS CULTURA 1";
             // 
             // label61
             // 
@@ -714,9 +714,9 @@ namespace Herd_dimension
             this.label61.ForeColor = System.Drawing.Color.DarkBlue;
             this.label61.Location = new System.Drawing.Point(6, 179);
             this.label61.Name = "label61";
-            this.label61.Size = new System.Drawing.Size(243, 16);
+            this.label61.Size = new System.Drawing.Size(221, 16);
             this.label61.TabIndex = 217;
-            this.label61.Text = "ÁREA DE OUTRAS CULTURAS CULTURA 2";
+            this.label61.Text = "ÁREA OUTRAS CULTURAS CULTURA 2";
             // 
             // cu2
             // 
@@ -1532,9 +1532,9 @@ namespace Herd_dimension
             this.groupBox14.Controls.Add(this.depmtz);
             this.groupBox14.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox14.ForeColor = System.Drawing.Color.DarkBlue;
-            this.groupBox14.Location = new System.Drawing.Point(8, 3);
+            this.groupBox14.Location = new System.Drawing.Point(8, 2);
             this.groupBox14.Name = "groupBox14";
-            this.groupBox14.Size = new System.Drawing.Size(573, 80);
+            this.groupBox14.Size = new System.Drawing.Size(573, 84);
             this.groupBox14.TabIndex = 487;
             this.groupBox14.TabStop = false;
             this.groupBox14.Text = "ANIMAIS";
@@ -1555,7 +1555,7 @@ namespace Herd_dimension
             this.label602.AutoSize = true;
             this.label602.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label602.ForeColor = System.Drawing.Color.DarkBlue;
-            this.label602.Location = new System.Drawing.Point(188, 34);
+            this.label602.Location = new System.Drawing.Point(188, 32);
             this.label602.Name = "label602";
             this.label602.Size = new System.Drawing.Size(34, 16);
             this.label602.TabIndex = 490;
@@ -1566,7 +1566,7 @@ namespace Herd_dimension
             this.label603.AutoSize = true;
             this.label603.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label603.ForeColor = System.Drawing.Color.DarkBlue;
-            this.label603.Location = new System.Drawing.Point(236, 34);
+            this.label603.Location = new System.Drawing.Point(236, 32);
             this.label603.Name = "label603";
             this.label603.Size = new System.Drawing.Size(55, 16);
             this.label603.TabIndex = 491;
@@ -1577,7 +1577,7 @@ namespace Herd_dimension
             this.label604.AutoSize = true;
             this.label604.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label604.ForeColor = System.Drawing.Color.DarkBlue;
-            this.label604.Location = new System.Drawing.Point(298, 34);
+            this.label604.Location = new System.Drawing.Point(298, 32);
             this.label604.Name = "label604";
             this.label604.Size = new System.Drawing.Size(63, 16);
             this.label604.TabIndex = 492;
@@ -1588,7 +1588,7 @@ namespace Herd_dimension
             this.label605.AutoSize = true;
             this.label605.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label605.ForeColor = System.Drawing.Color.DarkBlue;
-            this.label605.Location = new System.Drawing.Point(361, 34);
+            this.label605.Location = new System.Drawing.Point(361, 32);
             this.label605.Name = "label605";
             this.label605.Size = new System.Drawing.Size(55, 16);
             this.label605.TabIndex = 493;
@@ -1599,7 +1599,7 @@ namespace Herd_dimension
             this.label606.AutoSize = true;
             this.label606.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label606.ForeColor = System.Drawing.Color.DarkBlue;
-            this.label606.Location = new System.Drawing.Point(429, 34);
+            this.label606.Location = new System.Drawing.Point(429, 32);
             this.label606.Name = "label606";
             this.label606.Size = new System.Drawing.Size(106, 16);
             this.label606.TabIndex = 494;
@@ -1610,7 +1610,7 @@ namespace Herd_dimension
             this.invfemeas.AutoSize = true;
             this.invfemeas.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.invfemeas.ForeColor = System.Drawing.Color.DarkBlue;
-            this.invfemeas.Location = new System.Drawing.Point(12, 55);
+            this.invfemeas.Location = new System.Drawing.Point(12, 53);
             this.invfemeas.Name = "invfemeas";
             this.invfemeas.Size = new System.Drawing.Size(63, 16);
             this.invfemeas.TabIndex = 495;
@@ -1620,7 +1620,7 @@ namespace Herd_dimension
             // 
             this.qmtz.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.qmtz.ForeColor = System.Drawing.Color.DarkBlue;
-            this.qmtz.Location = new System.Drawing.Point(188, 52);
+            this.qmtz.Location = new System.Drawing.Point(188, 50);
             this.qmtz.Name = "qmtz";
             this.qmtz.Size = new System.Drawing.Size(42, 22);
             this.qmtz.TabIndex = 496;
@@ -1630,7 +1630,7 @@ namespace Herd_dimension
             // 
             this.pmtz.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.pmtz.ForeColor = System.Drawing.Color.DarkBlue;
-            this.pmtz.Location = new System.Drawing.Point(236, 52);
+            this.pmtz.Location = new System.Drawing.Point(236, 50);
             this.pmtz.Name = "pmtz";
             this.pmtz.Size = new System.Drawing.Size(55, 22);
             this.pmtz.TabIndex = 497;
@@ -1641,7 +1641,7 @@ namespace Herd_dimension
             this.tinvmtz.AutoSize = true;
             this.tinvmtz.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tinvmtz.ForeColor = System.Drawing.Color.DarkBlue;
-            this.tinvmtz.Location = new System.Drawing.Point(298, 55);
+            this.tinvmtz.Location = new System.Drawing.Point(298, 53);
             this.tinvmtz.Name = "tinvmtz";
             this.tinvmtz.Size = new System.Drawing.Size(29, 16);
             this.tinvmtz.TabIndex = 498;
@@ -1651,7 +1651,7 @@ namespace Herd_dimension
             // 
             this.vumtz.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.vumtz.ForeColor = System.Drawing.Color.DarkBlue;
-            this.vumtz.Location = new System.Drawing.Point(361, 52);
+            this.vumtz.Location = new System.Drawing.Point(361, 50);
             this.vumtz.Name = "vumtz";
             this.vumtz.Size = new System.Drawing.Size(34, 22);
             this.vumtz.TabIndex = 499;
@@ -1662,7 +1662,7 @@ namespace Herd_dimension
             this.depmtz.AutoSize = true;
             this.depmtz.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.depmtz.ForeColor = System.Drawing.Color.DarkBlue;
-            this.depmtz.Location = new System.Drawing.Point(429, 55);
+            this.depmtz.Location = new System.Drawing.Point(429, 53);
             this.depmtz.Name = "depmtz";
             this.depmtz.Size = new System.Drawing.Size(29, 16);
             this.depmtz.TabIndex = 500;
