@@ -104,9 +104,9 @@ namespace Herd_dimension
             if (!ler(saf, out receitaHaMilho)) return;
             if (!ler(hecsaf, out hectaresMilho)) return;
 
-            // Resultados das seções anteriores. Rebanho (tabela 4.4, coluna REBANHO e indicadores):
-            // vacas em lactação vl02 e vacas descartadas desvac. Leite das bezerras (8.7 TOTAL KG): tlbz,
-            // que não é vendido. Custo operacional total de vacas (9.2) cvtvac e de novilhas (9.1) cvtfr.
+            // Resultados das seções anteriores. Rebanho: vacas em lactação vl02 (tabela 4.4, coluna
+            // REBANHO) e VACAS DESCARTADAS desvac (INDICADORES DE EFICIÊNCIA). Leite das bezerras (8.7
+            // TOTAL KG): tlbz, que não é vendido. Custo operacional total de vacas (9.2) cvtvac e de novilhas (9.1) cvtfr.
             double vacasLactacaoViabilidade = Convert.ToDouble(vl02.Text);
             double vacasDescartadasViabilidade = Convert.ToDouble(desvac.Text);
             double leiteBezerrasViabilidade = Convert.ToDouble(tlbz.Text);
