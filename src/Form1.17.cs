@@ -31,7 +31,16 @@ namespace Herd_dimension
         /// </summary>
         private void SplashStart()
         {
-            Application.Run(new Form2());
+            Form2 splash = new Form2();
+            try
+            {
+                Application.Run(splash);
+            }
+            finally
+            {
+                // carregar encerra esta thread com Abort: a janela fecha com ela.
+                splash.Dispose();
+            }
         }
     }
 }

@@ -337,11 +337,10 @@ namespace Herd_dimension
             // Ofertas de matéria seca útil por hectare, lidas dos rótulos das seções de forragem:
             // pmsup (groupBox8, "MATÉRIA SECA ÚTIL KG/HA" da forragem de verão), pmsutilbp (groupBox4,
             // o mesmo da forragem de inverno) e pmsusm ("MATÉRIA SECA ÚTIL KG/HA" da silagem, relatório
-            // 3.5). Um rótulo ainda vazio vale 0.
-            double ofertaVeraoDimensionamento = 0, ofertaInvernoDimensionamento = 0, ofertaConservadaDimensionamento = 0;
-            if (pmsup.Text != "") ofertaVeraoDimensionamento = Convert.ToDouble(pmsup.Text);
-            if (pmsutilbp.Text != "") ofertaInvernoDimensionamento = Convert.ToDouble(pmsutilbp.Text);
-            if (pmsusm.Text != "") ofertaConservadaDimensionamento = Convert.ToDouble(pmsusm.Text);
+            // 3.5).
+            double ofertaVeraoDimensionamento = Convert.ToDouble(pmsup.Text);
+            double ofertaInvernoDimensionamento = Convert.ToDouble(pmsutilbp.Text);
+            double ofertaConservadaDimensionamento = Convert.ToDouble(pmsusm.Text);
             // No confinamento (checkBox1) o quadro do verão (groupBox25) passa a ser o da forragem
             // conservada e a aba de inverno e conservada (tabPage1) fica sem uso.
             bool confinamentoDimensionamento = checkBox1.Checked;
@@ -955,14 +954,14 @@ namespace Herd_dimension
             // Entradas da tela VIABILIDADE, na ordem das tabelas 10.1 a 10.9 do relatório.
             double precoVacaDescarte, quantidadeNovilhasAdquiridas, precoNovilhaAdquirida;
             double quantidadeFemeas01Vendidas, precoFemea01Vendida, quantidadeFemeas12Vendidas, precoFemea12Vendida;
-            double producaoLeiteVacaDia, precoLeiteVendido;
+            double precoLeiteVendido;
             double percentualDespesaOperacional, percentualDespesaAdministrativa, percentualAssistenciaTecnica;
             double percentualProLabore, percentualImposto, percentualTaxa;
             double percentualCapitalGiroCpv, percentualGiroTerceiros, percentualGiroProprio;
             double percentualAtivoFixoTerceiros, percentualAtivoFixoProprio;
             double jurosNominalTerceiros, jurosNominalProprio, inflacaoViabilidade, horizontePlanejamento;
             double fatorMultiplicador;
-            double areaCultura1, areaCultura2, areaIlpf, receitaHaCultura1, receitaHaCultura2, receitaHaCultura3;
+            double receitaHaCultura1, receitaHaCultura2, receitaHaCultura3;
             double receitaHaMilho, hectaresMilho;
             if (!ler(pvacd, out precoVacaDescarte)) return;
             if (!ler(qfradq, out quantidadeNovilhasAdquiridas)) return;
@@ -971,7 +970,6 @@ namespace Herd_dimension
             if (!ler(pfrv01, out precoFemea01Vendida)) return;
             if (!ler(qfr02v, out quantidadeFemeas12Vendidas)) return;
             if (!ler(pfrv12, out precoFemea12Vendida)) return;
-            if (!ler(textBox6, out producaoLeiteVacaDia)) return;
             if (!ler(plven, out precoLeiteVendido)) return;
             if (!ler(pdop, out percentualDespesaOperacional)) return;
             if (!ler(padm, out percentualDespesaAdministrativa)) return;
@@ -991,9 +989,6 @@ namespace Herd_dimension
             if (!ler(fatormult, out fatorMultiplicador)) return;
             // Áreas de outras culturas da tabela 4.1 (ÁREA DE OUTRAS CULTURAS CULTURA 1 e 2, ÁREA DE
             // ILPF): são os hectares das três primeiras linhas de LUCRO/RECEITA OUTRAS CULTURAS.
-            if (!ler(cu1, out areaCultura1)) return;
-            if (!ler(cu2, out areaCultura2)) return;
-            if (!ler(ailpf, out areaIlpf)) return;
             if (!ler(rc1, out receitaHaCultura1)) return;
             if (!ler(rc2, out receitaHaCultura2)) return;
             if (!ler(rc3, out receitaHaCultura3)) return;
@@ -1006,29 +1001,24 @@ namespace Herd_dimension
             double vacasLactacaoViabilidade = Convert.ToDouble(vl02.Text);
             double vacasDescartadasViabilidade = Convert.ToDouble(desvac.Text);
             double leiteBezerrasViabilidade = Convert.ToDouble(tlbz.Text);
-            double custoOperacionalVacas = Convert.ToDouble(cvtvac.Text);
+            double custoOperacionalVacasViabilidade = Convert.ToDouble(cvtvac.Text);
             double custoOperacionalNovilhas = Convert.ToDouble(cvtfr.Text);
             // Investimentos (capítulo 7): totais investidos e depreciações de benfeitorias, máquinas,
-            // equipamentos, matrizes, forragens e irrigação. tinvmtz, depmtz, tpgbp e tdeppgbp (e a área de
-            // forragens afor, da tabela 4.1) não têm texto no designer: vazios valem 0.
-            double investimentoBenfeitorias = Convert.ToDouble(tinben.Text);
-            double investimentoMaquinas = Convert.ToDouble(tinmaq.Text);
-            double investimentoEquipamentos = Convert.ToDouble(toineq.Text);
+            // equipamentos, matrizes, forragens (thpgbp, o TOTAL R$ das duas forragens) e irrigação, e a
+            // área de forragens afor, da tabela 4.1.
+            double investimentoBenfeitoriasViabilidade = Convert.ToDouble(tinben.Text);
+            double investimentoMaquinasViabilidade = Convert.ToDouble(tinmaq.Text);
+            double investimentoEquipamentosViabilidade = Convert.ToDouble(toineq.Text);
             double investimentoIrrigacao = Convert.ToDouble(ttinvirr.Text);
-            double depreciacaoBenfeitorias = Convert.ToDouble(tdep.Text);
-            double depreciacaoMaquinas = Convert.ToDouble(tdepmq.Text);
-            double depreciacaoEquipamentos = Convert.ToDouble(tdeq.Text);
-            double depreciacaoIrrigacao = Convert.ToDouble(tdepirr.Text);
-            double investimentoMatrizes = 0;
-            if (tinvmtz.Text != "") investimentoMatrizes = Convert.ToDouble(tinvmtz.Text);
-            double depreciacaoMatrizes = 0;
-            if (depmtz.Text != "") depreciacaoMatrizes = Convert.ToDouble(depmtz.Text);
-            double investimentoForragens = 0;
-            if (tpgbp.Text != "") investimentoForragens = Convert.ToDouble(tpgbp.Text);
-            double depreciacaoForragens = 0;
-            if (tdeppgbp.Text != "") depreciacaoForragens = Convert.ToDouble(tdeppgbp.Text);
-            double areaForragensLeite = 0;
-            if (afor.Text != "") areaForragensLeite = Convert.ToDouble(afor.Text);
+            double depreciacaoBenfeitoriasViabilidade = Convert.ToDouble(tdep.Text);
+            double depreciacaoMaquinasViabilidade = Convert.ToDouble(tdepmq.Text);
+            double depreciacaoEquipamentosViabilidade = Convert.ToDouble(tdeq.Text);
+            double depreciacaoIrrigacaoViabilidade = Convert.ToDouble(tdepirr.Text);
+            double investimentoMatrizes = Convert.ToDouble(tinvmtz.Text);
+            double depreciacaoMatrizes = Convert.ToDouble(depmtz.Text);
+            double investimentoForragens = Convert.ToDouble(thpgbp.Text);
+            double depreciacaoForragens = Convert.ToDouble(tdeppgbp.Text);
+            double areaForragensLeite = Convert.ToDouble(afor.Text);
 
             // 10.1 Geração de receitas. A aquisição de novilhas é a saída da mesma tabela e desconta
             // da receita bruta.
@@ -1036,6 +1026,7 @@ namespace Herd_dimension
             double custoNovilhasAdquiridas = quantidadeNovilhasAdquiridas * precoNovilhaAdquirida;
             double receitaFemeas01 = quantidadeFemeas01Vendidas * precoFemea01Vendida;
             double receitaFemeas12 = quantidadeFemeas12Vendidas * precoFemea12Vendida;
+            // A produção por vaca por dia (plvd) já foi lida na mão-de-obra dos coeficientes.
             double producaoLeiteAno = vacasLactacaoViabilidade * producaoLeiteVacaDia * 365;
             double leiteVendidoAno = producaoLeiteAno - leiteBezerrasViabilidade;
             double receitaLeiteVendido = leiteVendidoAno * precoLeiteVendido;
@@ -1056,11 +1047,11 @@ namespace Herd_dimension
             double impostosViabilidade = divide(receitaBrutaAnual * percentualImposto / 100);
             double taxasViabilidade = divide(receitaBrutaAnual * percentualTaxa / 100);
             double receitaLiquidaViabilidade = receitaBrutaAnual - impostosViabilidade - taxasViabilidade;
-            double custoOperacionalViabilidade = custoOperacionalVacas + custoOperacionalNovilhas;
+            double custoOperacionalViabilidade = custoOperacionalVacasViabilidade + custoOperacionalNovilhas;
             double lucroBrutoViabilidade = receitaLiquidaViabilidade - custoOperacionalViabilidade;
             double despesaOperacionalViabilidade = divide(lucroBrutoViabilidade * percentualDespesaOperacional / 100);
-            double depreciacaoTotalViabilidade = depreciacaoBenfeitorias + depreciacaoMaquinas + depreciacaoEquipamentos
-                + depreciacaoMatrizes + depreciacaoForragens + depreciacaoIrrigacao;
+            double depreciacaoTotalViabilidade = depreciacaoBenfeitoriasViabilidade + depreciacaoMaquinasViabilidade + depreciacaoEquipamentosViabilidade
+                + depreciacaoMatrizes + depreciacaoForragens + depreciacaoIrrigacaoViabilidade;
             double lucroOperacionalViabilidade = lucroBrutoViabilidade - despesaOperacionalViabilidade - depreciacaoTotalViabilidade;
             desop1.Text = despesaOperacionalViabilidade.ToString("N2");
             desop2.Text = divide(despesaOperacionalViabilidade * percentualDespesaAdministrativa / 100).ToString("N2");
@@ -1084,7 +1075,7 @@ namespace Herd_dimension
 
             // 10.4 Capital investido: ativos fixos (total dos investimentos) e capital de giro (% do
             // custo operacional), cada um dividido entre terceiros (financiado) e próprio.
-            double capitalAtivosFixos = investimentoBenfeitorias + investimentoMaquinas + investimentoEquipamentos
+            double capitalAtivosFixos = investimentoBenfeitoriasViabilidade + investimentoMaquinasViabilidade + investimentoEquipamentosViabilidade
                 + investimentoMatrizes + investimentoForragens + investimentoIrrigacao;
             double capitalGiro = divide(custoOperacionalViabilidade * percentualCapitalGiroCpv / 100);
             double capitalGiroTerceiros = divide(capitalGiro * percentualGiroTerceiros / 100);
@@ -1243,6 +1234,7 @@ namespace Herd_dimension
 
             // 10.9 Lucro de outras culturas: R$/ha vezes hectares. A linha do leite usa o lucro
             // operacional sobre a área de forragens.
+            // As áreas cu1, cu2 e ailpf já foram lidas na tabela de áreas (Dimensionamento do rebanho).
             double lucroCultura1 = receitaHaCultura1 * areaCultura1;
             double lucroCultura2 = receitaHaCultura2 * areaCultura2;
             double lucroCultura3 = receitaHaCultura3 * areaIlpf;

@@ -46,7 +46,7 @@ namespace Herd_dimension.Tests
             {
                 j.Digitar("pvacd", "1500"); j.Digitar("qfradq", "2"); j.Digitar("pfrad", "3000");
                 j.Digitar("qfr01v", "4"); j.Digitar("pfrv01", "1000"); j.Digitar("qfr02v", "5"); j.Digitar("pfrv12", "5000");
-                j.Digitar("textBox6", "20"); j.Digitar("plven", "2"); j.Digitar("pdop", "30");
+                j.Digitar("plvd", "20"); j.Digitar("plven", "2"); j.Digitar("pdop", "30");
                 j.Simular();
 
                 // Vacas descartadas, vacas em lactação, leite das bezerras e custos são de outras seções.
