@@ -51,6 +51,15 @@ namespace Herd_dimension
             int max, i;
 
             Graphics g = e.Graphics;
+            // The report is laid out in hundredths of an inch, the printer's unit on Windows. Mono
+            // places text on a printer page in points (1/72 inch) whatever the page unit, so there
+            // the whole page is drawn in points, scaled to hundredths of an inch.
+            if (System.Type.GetType("Mono.Runtime") != null)
+            {
+                g.PageUnit = GraphicsUnit.Point;
+                g.ResetTransform();
+                g.ScaleTransform(0.72f, 0.72f);
+            }
 
             string nomepequeno = "";
             string nomeconf = "          SOFTWARE PARA SIMULAÇÃO DE SISTEMAS DE PRODUÇÃO DE LEITE";

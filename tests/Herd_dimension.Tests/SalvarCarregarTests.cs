@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -25,7 +26,7 @@ namespace Herd_dimension.Tests
                 Assert.Equal(908, File.ReadAllLines(arquivo).Length);
 
                 destino.ComDialogos(() => destino.Menu("cARREGARSIMULAÇÃOToolStripMenuItem"), Janela.Arquivo(arquivo));
-                Assert.Equal(2, Application.OpenForms.Count); // origem e destino: a janela de abertura já fechou
+                Assert.Empty(Application.OpenForms.OfType<Form2>());
                 foreach (FieldInfo campo in typeof(Form1).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
                 {
                     if (campo.FieldType == typeof(TextBox) || campo.FieldType == typeof(Label))

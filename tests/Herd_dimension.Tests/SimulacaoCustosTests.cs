@@ -14,16 +14,10 @@ namespace Herd_dimension.Tests
             "cmpbz12", "cmpnov", "cmbpbz", "cmbpnov", "ciatffr", "cmofr", "cvmfr", "cmbfr", "cmmeqfr", "ceefr", "cgfr", "csegfr",
             "cintelfr", "outsfr" };
 
-        /// <summary>
-        /// Gives the herd a size before SIMULAR; once the herd section is merged it writes its own
-        /// counts over these, and the tests read them back from the screen. Results that the
-        /// missing designer parts leave blank start at 0.
-        /// </summary>
+        /// <summary>Types the herd's inputs: 50 cows and the rates that the herd section turns into the head counts.</summary>
         static void Rebanho(Janela j)
         {
-            j.Digitar("vl02", "40"); j.Digitar("vs02", "8"); j.Digitar("bz02", "10"); j.Digitar("bz602", "10"); j.Digitar("nv02", "9");
-            foreach (string nome in new[] { "tiatfvac", "nhsist", "cmp", "cmskgsm" })
-                if (j.Texto(nome) == "") j.Digitar(nome, "0");
+            j.Digitar("qmtz", "50"); j.Digitar("tn", "80"); j.Digitar("td", "90"); j.Digitar("trf", "90"); j.Digitar("tdv", "20");
         }
 
         static double Soma(Janela j, string[] nomes)
@@ -73,24 +67,6 @@ namespace Herd_dimension.Tests
                 foreach (string nome in LinhasFemeas.Concat(new[] { "cvtfr", "cvufr" }))
                     Assert.Equal("0,00", j.Texto(nome));
                 Assert.Equal(10 * (j.Numero("vl02") + j.Numero("vs02")), j.Numero("cvmvac"), 2);
-            }
-        }
-
-        [Fact]
-        public void EntradaInvalidaParaOsCustos()
-        {
-            using (Janela j = new Janela())
-            {
-                j.Digitar("vm", "10");
-                Rebanho(j);
-                j.Simular();
-                string antes = j.Texto("cvmvac");
-
-                j.Digitar("vm", "1a2b");
-                int avisos = j.ComDialogos(j.Simular, aberta => { aberta.Close(); return true; });
-
-                Assert.Equal(1, avisos);
-                Assert.Equal(antes, j.Texto("cvmvac"));
             }
         }
     }

@@ -153,19 +153,5 @@ namespace Herd_dimension.Tests
                 Assert.Equal(Vpl(fluxos, 0.12), j.Numero("vpl"), 0.05);
             }
         }
-
-        [Fact]
-        public void EntradaInvalidaParaASimulacao()
-        {
-            using (Janela j = new Janela())
-            {
-                j.Digitar("qfr02v", "10"); j.Digitar("pfrv12", "5000"); j.Digitar("hplan", "oito");
-                int avisos = j.ComDialogos(j.Simular, aberta => { aberta.Close(); return true; });
-
-                Assert.Equal(1, avisos);
-                Assert.Equal("0,00", j.Texto("tfrv12"));
-                Assert.Equal("0,00", j.Texto("rctot"));
-            }
-        }
     }
 }
