@@ -4,16 +4,11 @@ namespace Herd_dimension.Tests
 {
     public class SimulacaoCoeficientesTests
     {
-        // The herd labels are results of "Dimensionamento do rebanho". They are typed here so the
-        // herd is not empty where that region is missing; where it runs, SIMULAR overwrites them.
-        // Either way the checks read the herd back from the screen after SIMULAR.
+        // The herd's inputs: 50 cows, their rates and replacement females raised on the farm.
         private static void RebanhoNaTela(Janela j)
         {
-            j.Digitar("vl02", "40");
-            j.Digitar("vs02", "10");
-            j.Digitar("bz02", "8");
-            j.Digitar("bz602", "12");
-            j.Digitar("nv02", "15");
+            j.Digitar("qmtz", "50"); j.Digitar("tn", "80"); j.Digitar("td", "90"); j.Digitar("trf", "90"); j.Digitar("tdv", "20");
+            j.Controle<System.Windows.Forms.CheckBox>("checkBox2").Checked = true;
         }
 
         [Fact]

@@ -9,9 +9,7 @@ namespace Herd_dimension.Tests
         /// <summary>
         /// Fazenda digitada: vende 10 fêmeas de 1 a 2 anos a 5.000, DOP de 20% do lucro bruto, metade
         /// dos ativos fixos financiada em 5 anos a 15,5% nominais com inflação de 5% (10% reais).
-        /// Uma benfeitoria de 100.000 com vida útil de 20 anos; os totais tinben e tdep também são
-        /// digitados para valer enquanto a seção de investimentos não os calcula. Ela os sobrescreve e
-        /// os testes leem da tela o que a simulação usou. Sem outras seções os fluxos do produtor
+        /// Uma benfeitoria de 100.000 com vida útil de 20 anos e nenhum rebanho: os fluxos do produtor
         /// conferidos à mão são -50.000, 25.000, 26.000 ... 29.000, 40.000, 40.000, 40.000: VPL
         /// 113.397,05, TIR 53,05% e payback descontado 2,29 anos.
         /// </summary>
@@ -22,7 +20,6 @@ namespace Herd_dimension.Tests
             j.Digitar("tjnct", "15,5"); j.Digitar("tjncp", "15,5"); j.Digitar("tinf", "5"); j.Digitar("hplan", "5");
             j.Controle<CheckBox>("cbben").Checked = true;
             j.Digitar("qm2o1", "100"); j.Digitar("pm2o1", "1000"); j.Digitar("vuo1", "20");
-            j.Digitar("tinben", "100.000,00"); j.Digitar("tdep", "5.000,00");
         }
 
         private static double[] FluxosProdutor(Janela j)
