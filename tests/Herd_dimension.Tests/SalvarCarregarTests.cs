@@ -16,6 +16,8 @@ namespace Herd_dimension.Tests
             using (Janela destino = new Janela())
             {
                 origem.Menu("carregarExemploToolStripMenuItem1");
+                Assert.Equal("0,8", origem.Texto("qinbp1"));
+                Assert.Equal("870,12", origem.Texto("tinbp1"));
                 origem.Digitar("qss4", "4");
                 origem.Digitar("qss5", "5");
                 origem.Controle<CheckBox>("checkBox2").Checked = !origem.Controle<CheckBox>("checkBox2").Checked;
