@@ -20,6 +20,46 @@ namespace Herd_dimension
         }
 
         /// <summary>
+        /// Uma tabela de linhas QTDE x R$/UNID: escreve o TOTAL R$ de cada linha e devolve a soma.
+        /// Devolve false numa entrada inválida, que erro() já avisou.
+        /// </summary>
+        private bool tabela(Control[] quantidades, Control[] precos, Label[] totais, out double total)
+        {
+            total = 0;
+            for (int linha = 0; linha < totais.Length; linha++)
+            {
+                double quantidade, preco;
+                if (!ler(quantidades[linha], out quantidade) || !ler(precos[linha], out preco))
+                    return false;
+                totais[linha].Text = (quantidade * preco).ToString("N2");
+                total += quantidade * preco;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Uma tabela de investimentos: além do TOTAL R$ de cada linha, a depreciação anual, o total
+        /// sobre a vida útil em anos (VU), e a soma das depreciações.
+        /// </summary>
+        private bool tabela(Control[] quantidades, Control[] precos, Label[] totais, Control[] vidasUteis, Label[] depreciacoes, out double total, out double depreciacao)
+        {
+            total = 0;
+            depreciacao = 0;
+            for (int linha = 0; linha < totais.Length; linha++)
+            {
+                double quantidade, preco, vidaUtil;
+                if (!ler(quantidades[linha], out quantidade) || !ler(precos[linha], out preco) || !ler(vidasUteis[linha], out vidaUtil))
+                    return false;
+                double depreciacaoLinha = divide(quantidade * preco / vidaUtil);
+                totais[linha].Text = (quantidade * preco).ToString("N2");
+                depreciacoes[linha].Text = depreciacaoLinha.ToString("N2");
+                total += quantidade * preco;
+                depreciacao += depreciacaoLinha;
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Calcula todos os resultados das telas a partir das entradas. Cada seção lê as entradas
         /// por ler() e os resultados das seções anteriores dos seus rótulos; toda divisão passa
         /// por divide(). Uma entrada inválida para a simulação sem mudar os resultados seguintes.
@@ -32,64 +72,32 @@ namespace Herd_dimension
             Control[] quantidadesInsumosFormacaoVerao = { qin1fp, qin2fp, qin3fp, qin4fp, qin5fp, qin6fp, qin7fp, qin8fp, qin9fp, qin10fp, qin11fp, qin12fp, qin13fp, qin14fp, qin15fp };
             Control[] precosInsumosFormacaoVerao = { pin1fp, pin2fp, pin3fp, pin4fp, pin5fp, pin6fp, pin7fp, pin8fp, pin9fp, pin10fp, pin11fp, pin12fp, pin13fp, pin14fp, pin15fp };
             Label[] totaisInsumosFormacaoVerao = { tin1fp, tin2fp, tin3fp, tin4fp, tin5fp, tin6fp, tin7fp, tin8fp, tin9fp, tin10fp, tin11fp, tin12fp, tin13fp, tin14fp, tin15fp };
-            double totalInsumosFormacaoVerao = 0;
-            for (int iInsumosFormacaoVerao = 0; iInsumosFormacaoVerao < totaisInsumosFormacaoVerao.Length; iInsumosFormacaoVerao++)
-            {
-                double quantidadeLinhaInsumosFormacaoVerao, precoLinhaInsumosFormacaoVerao;
-                if (!ler(quantidadesInsumosFormacaoVerao[iInsumosFormacaoVerao], out quantidadeLinhaInsumosFormacaoVerao)) return;
-                if (!ler(precosInsumosFormacaoVerao[iInsumosFormacaoVerao], out precoLinhaInsumosFormacaoVerao)) return;
-                double totalLinhaInsumosFormacaoVerao = quantidadeLinhaInsumosFormacaoVerao * precoLinhaInsumosFormacaoVerao;
-                totaisInsumosFormacaoVerao[iInsumosFormacaoVerao].Text = totalLinhaInsumosFormacaoVerao.ToString("N2");
-                totalInsumosFormacaoVerao += totalLinhaInsumosFormacaoVerao;
-            }
+            double totalInsumosFormacaoVerao;
+            if (!tabela(quantidadesInsumosFormacaoVerao, precosInsumosFormacaoVerao, totaisInsumosFormacaoVerao, out totalInsumosFormacaoVerao)) return;
             tinfp.Text = totalInsumosFormacaoVerao.ToString("N2");
 
             // 1.2 Serviços para formação (ts1fp...) e o total (tsfp).
             Control[] quantidadesServicosFormacaoVerao = { qs1fp, qs2fp, qs3fp, qs4fp, qs5fp, qs6fp, qs7fp, qs8fp, qs9fp, qs10fp, qs11fp, qs12fp, qs13fp, qs14fp, qs15fp };
             Control[] precosServicosFormacaoVerao = { ps1fp, ps2fp, ps3fp, ps4fp, ps5fp, ps6fp, ps7fp, ps8fp, ps9fp, ps10fp, ps11fp, ps12fp, ps13fp, ps14fp, ps15fp };
             Label[] totaisServicosFormacaoVerao = { ts1fp, ts2fp, ts3fp, ts4fp, ts5fp, ts6fp, ts7fp, ts8fp, ts9fp, ts10fp, ts11fp, ts12fp, ts13fp, ts14fp, ts15fp };
-            double totalServicosFormacaoVerao = 0;
-            for (int iServicosFormacaoVerao = 0; iServicosFormacaoVerao < totaisServicosFormacaoVerao.Length; iServicosFormacaoVerao++)
-            {
-                double quantidadeLinhaServicosFormacaoVerao, precoLinhaServicosFormacaoVerao;
-                if (!ler(quantidadesServicosFormacaoVerao[iServicosFormacaoVerao], out quantidadeLinhaServicosFormacaoVerao)) return;
-                if (!ler(precosServicosFormacaoVerao[iServicosFormacaoVerao], out precoLinhaServicosFormacaoVerao)) return;
-                double totalLinhaServicosFormacaoVerao = quantidadeLinhaServicosFormacaoVerao * precoLinhaServicosFormacaoVerao;
-                totaisServicosFormacaoVerao[iServicosFormacaoVerao].Text = totalLinhaServicosFormacaoVerao.ToString("N2");
-                totalServicosFormacaoVerao += totalLinhaServicosFormacaoVerao;
-            }
+            double totalServicosFormacaoVerao;
+            if (!tabela(quantidadesServicosFormacaoVerao, precosServicosFormacaoVerao, totaisServicosFormacaoVerao, out totalServicosFormacaoVerao)) return;
             tsfp.Text = totalServicosFormacaoVerao.ToString("N2");
 
             // 1.3 Insumos para manutenção (tin1mp...) e o total (tinmp).
             Control[] quantidadesInsumosManutencaoVerao = { qin1mp, qin2mp, qin3mp, qin4mp, qin5mp, qin6mp, qin7mp, qin8mp, qin9mp, qin10mp, qin11mp, qin12mp, qin13mp };
             Control[] precosInsumosManutencaoVerao = { pin1mp, pin2mp, pin3mp, pin4mp, pin5mp, pin6mp, pin7mp, pin8mp, pin9mp, pin10mp, pin11mp, pin12mp, pin13mp };
             Label[] totaisInsumosManutencaoVerao = { tin1mp, tin2mp, tin3mp, tin4mp, tin5mp, tin6mp, tin7mp, tin8mp, tin9mp, tin10mp, tin11mp, tin12mp, tin13mp };
-            double totalInsumosManutencaoVerao = 0;
-            for (int iInsumosManutencaoVerao = 0; iInsumosManutencaoVerao < totaisInsumosManutencaoVerao.Length; iInsumosManutencaoVerao++)
-            {
-                double quantidadeLinhaInsumosManutencaoVerao, precoLinhaInsumosManutencaoVerao;
-                if (!ler(quantidadesInsumosManutencaoVerao[iInsumosManutencaoVerao], out quantidadeLinhaInsumosManutencaoVerao)) return;
-                if (!ler(precosInsumosManutencaoVerao[iInsumosManutencaoVerao], out precoLinhaInsumosManutencaoVerao)) return;
-                double totalLinhaInsumosManutencaoVerao = quantidadeLinhaInsumosManutencaoVerao * precoLinhaInsumosManutencaoVerao;
-                totaisInsumosManutencaoVerao[iInsumosManutencaoVerao].Text = totalLinhaInsumosManutencaoVerao.ToString("N2");
-                totalInsumosManutencaoVerao += totalLinhaInsumosManutencaoVerao;
-            }
+            double totalInsumosManutencaoVerao;
+            if (!tabela(quantidadesInsumosManutencaoVerao, precosInsumosManutencaoVerao, totaisInsumosManutencaoVerao, out totalInsumosManutencaoVerao)) return;
             tinmp.Text = totalInsumosManutencaoVerao.ToString("N2");
 
             // 1.4 Serviços para manutenção (ts1mp...) e o total (tsmp).
             Control[] quantidadesServicosManutencaoVerao = { qs1mp, qs2mp, qs3mp, qs4mp, qs5mp, qs6mp, qs7mp, qs8mp, qs9mp, qs10mp, qs11mp, qs12mp, qs13mp };
             Control[] precosServicosManutencaoVerao = { ps1mp, ps2mp, ps3mp, ps4mp, ps5mp, ps6mp, ps7mp, ps8mp, ps9mp, ps10mp, ps11mp, ps12mp, ps13mp };
             Label[] totaisServicosManutencaoVerao = { ts1mp, ts2mp, ts3mp, ts4mp, ts5mp, ts6mp, ts7mp, ts8mp, ts9mp, ts10mp, ts11mp, ts12mp, ts13mp };
-            double totalServicosManutencaoVerao = 0;
-            for (int iServicosManutencaoVerao = 0; iServicosManutencaoVerao < totaisServicosManutencaoVerao.Length; iServicosManutencaoVerao++)
-            {
-                double quantidadeLinhaServicosManutencaoVerao, precoLinhaServicosManutencaoVerao;
-                if (!ler(quantidadesServicosManutencaoVerao[iServicosManutencaoVerao], out quantidadeLinhaServicosManutencaoVerao)) return;
-                if (!ler(precosServicosManutencaoVerao[iServicosManutencaoVerao], out precoLinhaServicosManutencaoVerao)) return;
-                double totalLinhaServicosManutencaoVerao = quantidadeLinhaServicosManutencaoVerao * precoLinhaServicosManutencaoVerao;
-                totaisServicosManutencaoVerao[iServicosManutencaoVerao].Text = totalLinhaServicosManutencaoVerao.ToString("N2");
-                totalServicosManutencaoVerao += totalLinhaServicosManutencaoVerao;
-            }
+            double totalServicosManutencaoVerao;
+            if (!tabela(quantidadesServicosManutencaoVerao, precosServicosManutencaoVerao, totaisServicosManutencaoVerao, out totalServicosManutencaoVerao)) return;
             tsmp.Text = totalServicosManutencaoVerao.ToString("N2");
 
             // 1.5 Indicadores de produtividade e custos (groupBox8).
@@ -125,64 +133,32 @@ namespace Herd_dimension
             Control[] quantidadesInsumosFormacaoInverno = { qinbp1, qinbp2, qinbp3, qinbp4, qinbp5, qinbp6, qinbp7, qinbp8, qinbp9, qinbp10, qinbp11, qinbp12, qinbp13, qinbp14, qinbp15, qinbp16, qinbp17 };
             Control[] precosInsumosFormacaoInverno = { pinbp1, pinbp2, pinbp3, pinbp4, pinbp5, pinbp6, pinbp7, pinbp8, pinbp9, pinbp10, pinbp11, pinbp12, pinbp13, pinbp14, pinbp15, pinbp16, pinbp17 };
             Label[] totaisInsumosFormacaoInverno = { tinbp1, tinbp2, tinbp3, tinbp4, tinbp5, tinbp6, tinbp7, tinbp8, tinbp9, tinbp10, tinbp11, tinbp12, tinbp13, tinbp14, tinbp15, tinbp16, tinbp17 };
-            double totalInsumosFormacaoInverno = 0;
-            for (int iInsumosFormacaoInverno = 0; iInsumosFormacaoInverno < totaisInsumosFormacaoInverno.Length; iInsumosFormacaoInverno++)
-            {
-                double quantidadeLinhaInsumosFormacaoInverno, precoLinhaInsumosFormacaoInverno;
-                if (!ler(quantidadesInsumosFormacaoInverno[iInsumosFormacaoInverno], out quantidadeLinhaInsumosFormacaoInverno)) return;
-                if (!ler(precosInsumosFormacaoInverno[iInsumosFormacaoInverno], out precoLinhaInsumosFormacaoInverno)) return;
-                double totalLinhaInsumosFormacaoInverno = quantidadeLinhaInsumosFormacaoInverno * precoLinhaInsumosFormacaoInverno;
-                totaisInsumosFormacaoInverno[iInsumosFormacaoInverno].Text = totalLinhaInsumosFormacaoInverno.ToString("N2");
-                totalInsumosFormacaoInverno += totalLinhaInsumosFormacaoInverno;
-            }
+            double totalInsumosFormacaoInverno;
+            if (!tabela(quantidadesInsumosFormacaoInverno, precosInsumosFormacaoInverno, totaisInsumosFormacaoInverno, out totalInsumosFormacaoInverno)) return;
             tinbp.Text = totalInsumosFormacaoInverno.ToString("N2");
 
             // 2.2 Serviços formação (tsfbp1...) e o total (tsfbp).
             Control[] quantidadesServicosFormacaoInverno = { qsbp1, qsbp2, qsbp3, qsbp4, qsbp5, qsbp6, qsbp7, qsbp8, qsbp9, qsbp10, qsbp11, qsbp12, qsbp13, qsbp14, qsbp15, qsbp16, qsbp17 };
             Control[] precosServicosFormacaoInverno = { psbp1, psbp2, psbp3, psbp4, psbp5, psbp6, psbp7, psbp8, psbp9, psbp10, psbp11, psbp12, psbp13, psbp14, psbp15, psbp16, psbp17 };
             Label[] totaisServicosFormacaoInverno = { tsfbp1, tsfbp2, tsfbp3, tsfbp4, tsfbp5, tsfbp6, tsfbp7, tsfbp8, tsfbp9, tsfbp10, tsfbp11, tsfbp12, tsfbp13, tsfbp14, tsfbp15, tsfbp16, tsfbp17 };
-            double totalServicosFormacaoInverno = 0;
-            for (int iServicosFormacaoInverno = 0; iServicosFormacaoInverno < totaisServicosFormacaoInverno.Length; iServicosFormacaoInverno++)
-            {
-                double quantidadeLinhaServicosFormacaoInverno, precoLinhaServicosFormacaoInverno;
-                if (!ler(quantidadesServicosFormacaoInverno[iServicosFormacaoInverno], out quantidadeLinhaServicosFormacaoInverno)) return;
-                if (!ler(precosServicosFormacaoInverno[iServicosFormacaoInverno], out precoLinhaServicosFormacaoInverno)) return;
-                double totalLinhaServicosFormacaoInverno = quantidadeLinhaServicosFormacaoInverno * precoLinhaServicosFormacaoInverno;
-                totaisServicosFormacaoInverno[iServicosFormacaoInverno].Text = totalLinhaServicosFormacaoInverno.ToString("N2");
-                totalServicosFormacaoInverno += totalLinhaServicosFormacaoInverno;
-            }
+            double totalServicosFormacaoInverno;
+            if (!tabela(quantidadesServicosFormacaoInverno, precosServicosFormacaoInverno, totaisServicosFormacaoInverno, out totalServicosFormacaoInverno)) return;
             tsfbp.Text = totalServicosFormacaoInverno.ToString("N2");
 
             // 2.3 Insumos manutenção (tinmbp1...) e o total (tinmbp).
             Control[] quantidadesInsumosManutencaoInverno = { qinmbp1, qinmbp2, qinmbp3, qinmbp4, qinmbp5, qinmbp6, qinmbp7, qinmbp8, qinmbp9, qinmbp10, qinmbp11, qinmbp12, qinmbp13, qinmbp14, qinmbp15, qinmbp16, qinmbp17 };
             Control[] precosInsumosManutencaoInverno = { pinmbp1, pinmbp2, pinmbp3, pinmbp4, pinmbp5, pinmbp6, pinmbp7, pinmbp8, pinmbp9, pinmbp10, pinmbp11, pinmbp12, pinmbp13, pinmbp14, pinmbp15, pinmbp16, pinmbp17 };
             Label[] totaisInsumosManutencaoInverno = { tinmbp1, tinmbp2, tinmbp3, tinmbp4, tinmbp5, tinmbp6, tinmbp7, tinmbp8, tinmbp9, tinmbp10, tinmbp11, tinmbp12, tinmbp13, tinmbp14, tinmbp15, tinmbp16, tinmbp17 };
-            double totalInsumosManutencaoInverno = 0;
-            for (int iInsumosManutencaoInverno = 0; iInsumosManutencaoInverno < totaisInsumosManutencaoInverno.Length; iInsumosManutencaoInverno++)
-            {
-                double quantidadeLinhaInsumosManutencaoInverno, precoLinhaInsumosManutencaoInverno;
-                if (!ler(quantidadesInsumosManutencaoInverno[iInsumosManutencaoInverno], out quantidadeLinhaInsumosManutencaoInverno)) return;
-                if (!ler(precosInsumosManutencaoInverno[iInsumosManutencaoInverno], out precoLinhaInsumosManutencaoInverno)) return;
-                double totalLinhaInsumosManutencaoInverno = quantidadeLinhaInsumosManutencaoInverno * precoLinhaInsumosManutencaoInverno;
-                totaisInsumosManutencaoInverno[iInsumosManutencaoInverno].Text = totalLinhaInsumosManutencaoInverno.ToString("N2");
-                totalInsumosManutencaoInverno += totalLinhaInsumosManutencaoInverno;
-            }
+            double totalInsumosManutencaoInverno;
+            if (!tabela(quantidadesInsumosManutencaoInverno, precosInsumosManutencaoInverno, totaisInsumosManutencaoInverno, out totalInsumosManutencaoInverno)) return;
             tinmbp.Text = totalInsumosManutencaoInverno.ToString("N2");
 
             // 2.4 Serviços manutenção (tsmbp1...) e o total (tsmbp).
             Control[] quantidadesServicosManutencaoInverno = { qsmbp1, qsmbp2, qsmbp3, qsmbp4, qsmbp5, qsmbp6, qsmbp7, qsmbp8, qsmbp9, qsmbp10, qsmbp11, qsmbp12, qsmbp13, qsmbp14 };
             Control[] precosServicosManutencaoInverno = { psmbp1, psmbp2, psmbp3, psmbp4, psmbp5, psmbp6, psmbp7, psmbp8, psmbp9, psmbp10, psmbp11, psmbp12, psmbp13, psmbp14 };
             Label[] totaisServicosManutencaoInverno = { tsmbp1, tsmbp2, tsmbp3, tsmbp4, tsmbp5, tsmbp6, tsmbp7, tsmbp8, tsmbp9, tsmbp10, tsmbp11, tsmbp12, tsmbp13, tsmbp14 };
-            double totalServicosManutencaoInverno = 0;
-            for (int iServicosManutencaoInverno = 0; iServicosManutencaoInverno < totaisServicosManutencaoInverno.Length; iServicosManutencaoInverno++)
-            {
-                double quantidadeLinhaServicosManutencaoInverno, precoLinhaServicosManutencaoInverno;
-                if (!ler(quantidadesServicosManutencaoInverno[iServicosManutencaoInverno], out quantidadeLinhaServicosManutencaoInverno)) return;
-                if (!ler(precosServicosManutencaoInverno[iServicosManutencaoInverno], out precoLinhaServicosManutencaoInverno)) return;
-                double totalLinhaServicosManutencaoInverno = quantidadeLinhaServicosManutencaoInverno * precoLinhaServicosManutencaoInverno;
-                totaisServicosManutencaoInverno[iServicosManutencaoInverno].Text = totalLinhaServicosManutencaoInverno.ToString("N2");
-                totalServicosManutencaoInverno += totalLinhaServicosManutencaoInverno;
-            }
+            double totalServicosManutencaoInverno;
+            if (!tabela(quantidadesServicosManutencaoInverno, precosServicosManutencaoInverno, totaisServicosManutencaoInverno, out totalServicosManutencaoInverno)) return;
             tsmbp.Text = totalServicosManutencaoInverno.ToString("N2");
 
             // 2.5 Indicadores de produtividade e custos (groupBox4).
@@ -217,64 +193,32 @@ namespace Herd_dimension
             Control[] quantidadesInsumosFormacaoConservada = { qins1, qins2, qins3, qins4, qins5, qins6, qins7, qins8, qins9, qins10, qins11, qins12, qins13, qins14, qins15 };
             Control[] precosInsumosFormacaoConservada = { pins1, pins2, pins3, pins4, pins5, pins6, pins7, pins8, pins9, pins10, pins11, pins12, pins13, pins14, pins15 };
             Label[] totaisInsumosFormacaoConservada = { tins1, tins2, tins3, tins4, tins5, tins6, tins7, tins8, tins9, tins10, tins11, tins12, tins13, tins14, tins15 };
-            double totalInsumosFormacaoConservada = 0;
-            for (int iInsumosFormacaoConservada = 0; iInsumosFormacaoConservada < totaisInsumosFormacaoConservada.Length; iInsumosFormacaoConservada++)
-            {
-                double quantidadeLinhaInsumosFormacaoConservada, precoLinhaInsumosFormacaoConservada;
-                if (!ler(quantidadesInsumosFormacaoConservada[iInsumosFormacaoConservada], out quantidadeLinhaInsumosFormacaoConservada)) return;
-                if (!ler(precosInsumosFormacaoConservada[iInsumosFormacaoConservada], out precoLinhaInsumosFormacaoConservada)) return;
-                double totalLinhaInsumosFormacaoConservada = quantidadeLinhaInsumosFormacaoConservada * precoLinhaInsumosFormacaoConservada;
-                totaisInsumosFormacaoConservada[iInsumosFormacaoConservada].Text = totalLinhaInsumosFormacaoConservada.ToString("N2");
-                totalInsumosFormacaoConservada += totalLinhaInsumosFormacaoConservada;
-            }
+            double totalInsumosFormacaoConservada;
+            if (!tabela(quantidadesInsumosFormacaoConservada, precosInsumosFormacaoConservada, totaisInsumosFormacaoConservada, out totalInsumosFormacaoConservada)) return;
             tinsm.Text = totalInsumosFormacaoConservada.ToString("N2");
 
             // 3.2 Serviços formação (tss1...) e o total (tssm).
             Control[] quantidadesServicosFormacaoConservada = { qss1, qss2, qss3, qss4, qss5, qss6, qss7, qss8, qss9, qss10, qss11, qss12, qss13, qss14, qss15 };
             Control[] precosServicosFormacaoConservada = { pss1, pss2, pss3, pss4, pss5, pss6, pss7, pss8, pss9, pss10, pss11, pss12, pss13, pss14, pss15 };
             Label[] totaisServicosFormacaoConservada = { tss1, tss2, tss3, tss4, tss5, tss6, tss7, tss8, tss9, tss10, tss11, tss12, tss13, tss14, tss15 };
-            double totalServicosFormacaoConservada = 0;
-            for (int iServicosFormacaoConservada = 0; iServicosFormacaoConservada < totaisServicosFormacaoConservada.Length; iServicosFormacaoConservada++)
-            {
-                double quantidadeLinhaServicosFormacaoConservada, precoLinhaServicosFormacaoConservada;
-                if (!ler(quantidadesServicosFormacaoConservada[iServicosFormacaoConservada], out quantidadeLinhaServicosFormacaoConservada)) return;
-                if (!ler(precosServicosFormacaoConservada[iServicosFormacaoConservada], out precoLinhaServicosFormacaoConservada)) return;
-                double totalLinhaServicosFormacaoConservada = quantidadeLinhaServicosFormacaoConservada * precoLinhaServicosFormacaoConservada;
-                totaisServicosFormacaoConservada[iServicosFormacaoConservada].Text = totalLinhaServicosFormacaoConservada.ToString("N2");
-                totalServicosFormacaoConservada += totalLinhaServicosFormacaoConservada;
-            }
+            double totalServicosFormacaoConservada;
+            if (!tabela(quantidadesServicosFormacaoConservada, precosServicosFormacaoConservada, totaisServicosFormacaoConservada, out totalServicosFormacaoConservada)) return;
             tssm.Text = totalServicosFormacaoConservada.ToString("N2");
 
             // 3.3 Ensilagem ou fenação: operações (tops1...) e o total (tops).
             Control[] quantidadesOperacoesEnsilagemConservada = { qops1, qops2, qops3, qops4, qops5, qops6, qops7, qops8, qops9, qops10 };
             Control[] precosOperacoesEnsilagemConservada = { pops1, pops2, pops3, pops4, pops5, pops6, pops7, pops8, pops9, pops10 };
             Label[] totaisOperacoesEnsilagemConservada = { tops1, tops2, tops3, tops4, tops5, tops6, tops7, tops8, tops9, tops10 };
-            double totalOperacoesEnsilagemConservada = 0;
-            for (int iOperacoesEnsilagemConservada = 0; iOperacoesEnsilagemConservada < totaisOperacoesEnsilagemConservada.Length; iOperacoesEnsilagemConservada++)
-            {
-                double quantidadeLinhaOperacoesEnsilagemConservada, precoLinhaOperacoesEnsilagemConservada;
-                if (!ler(quantidadesOperacoesEnsilagemConservada[iOperacoesEnsilagemConservada], out quantidadeLinhaOperacoesEnsilagemConservada)) return;
-                if (!ler(precosOperacoesEnsilagemConservada[iOperacoesEnsilagemConservada], out precoLinhaOperacoesEnsilagemConservada)) return;
-                double totalLinhaOperacoesEnsilagemConservada = quantidadeLinhaOperacoesEnsilagemConservada * precoLinhaOperacoesEnsilagemConservada;
-                totaisOperacoesEnsilagemConservada[iOperacoesEnsilagemConservada].Text = totalLinhaOperacoesEnsilagemConservada.ToString("N2");
-                totalOperacoesEnsilagemConservada += totalLinhaOperacoesEnsilagemConservada;
-            }
+            double totalOperacoesEnsilagemConservada;
+            if (!tabela(quantidadesOperacoesEnsilagemConservada, precosOperacoesEnsilagemConservada, totaisOperacoesEnsilagemConservada, out totalOperacoesEnsilagemConservada)) return;
             tops.Text = totalOperacoesEnsilagemConservada.ToString("N2");
 
             // 3.4 Insumos para ensilagem ou fenação (toins1...) e o total (toins).
             Control[] quantidadesInsumosEnsilagemConservada = { qoins1, qoins2, qoins3, qoins4, qoins5, qoins6, qoins7 };
             Control[] precosInsumosEnsilagemConservada = { poins1, poins2, poins3, poins4, poins5, poins6, poins7 };
             Label[] totaisInsumosEnsilagemConservada = { toins1, toins2, toins3, toins4, toins5, toins6, toins7 };
-            double totalInsumosEnsilagemConservada = 0;
-            for (int iInsumosEnsilagemConservada = 0; iInsumosEnsilagemConservada < totaisInsumosEnsilagemConservada.Length; iInsumosEnsilagemConservada++)
-            {
-                double quantidadeLinhaInsumosEnsilagemConservada, precoLinhaInsumosEnsilagemConservada;
-                if (!ler(quantidadesInsumosEnsilagemConservada[iInsumosEnsilagemConservada], out quantidadeLinhaInsumosEnsilagemConservada)) return;
-                if (!ler(precosInsumosEnsilagemConservada[iInsumosEnsilagemConservada], out precoLinhaInsumosEnsilagemConservada)) return;
-                double totalLinhaInsumosEnsilagemConservada = quantidadeLinhaInsumosEnsilagemConservada * precoLinhaInsumosEnsilagemConservada;
-                totaisInsumosEnsilagemConservada[iInsumosEnsilagemConservada].Text = totalLinhaInsumosEnsilagemConservada.ToString("N2");
-                totalInsumosEnsilagemConservada += totalLinhaInsumosEnsilagemConservada;
-            }
+            double totalInsumosEnsilagemConservada;
+            if (!tabela(quantidadesInsumosEnsilagemConservada, precosInsumosEnsilagemConservada, totaisInsumosEnsilagemConservada, out totalInsumosEnsilagemConservada)) return;
             toins.Text = totalInsumosEnsilagemConservada.ToString("N2");
 
             // 3.5 Indicadores de custo e produtividade da silagem.
@@ -519,16 +463,8 @@ namespace Herd_dimension
             TextBox[] iatfQuantidades = { ph, sem, ni, luv, pip, mov };
             TextBox[] iatfPrecos = { rph, rsem, rni, rluv, rpip, rmov };
             Label[] iatfTotais = { tph, tsem, tni, tluv, tpip, tmov };
-            double iatfSomaVaca = 0;
-            for (int iIatf = 0; iIatf < iatfQuantidades.Length; iIatf++)
-            {
-                double iatfQuantidadeVaca, iatfPrecoUnidade;
-                if (!ler(iatfQuantidades[iIatf], out iatfQuantidadeVaca)) return;
-                if (!ler(iatfPrecos[iIatf], out iatfPrecoUnidade)) return;
-                double iatfTotalItem = iatfQuantidadeVaca * iatfPrecoUnidade;
-                iatfTotais[iIatf].Text = iatfTotalItem.ToString("N2");
-                iatfSomaVaca += iatfTotalItem;
-            }
+            double iatfSomaVaca;
+            if (!tabela(iatfQuantidades, iatfPrecos, iatfTotais, out iatfSomaVaca)) return;
             tiatfvac.Text = iatfSomaVaca.ToString("N2");
 
             // Salários e encargos (relatório 8.4): cada encargo é um % do salário líquido mensal
@@ -594,21 +530,8 @@ namespace Herd_dimension
             TextBox[] vidasUteisBenfeitorias = { vuro, vueb, vufa, vuce, vusil, vurv, vusl, vurh, vucm, vucal, vubeb, vucel, vutcal, vucc, vuo1, vuo2, vuo3, vuo4 };
             Label[] totaisBenfeitorias = { tro, teb, tfa, tce, tsil, trv, tsl, trh, tcm, tcal, tbeb, tcel, tcaliso, tcc, to1, to2, to3, to4 };
             Label[] depreciacoesBenfeitorias = { dpro, dpeb, dpfa, dpce, dpsil, dprv, dpsl, dprh, dpcm, dpcal, dpbeb, dpcel, dpcaliso, dpcc, dpo1, dpo2, dpo3, dpo4 };
-            double investimentoBenfeitorias = 0;
-            double depreciacaoBenfeitorias = 0;
-            for (int iBenfeitoria = 0; iBenfeitoria < totaisBenfeitorias.Length; iBenfeitoria++)
-            {
-                double quantidadeBenfeitoria, precoBenfeitoria, vidaUtilBenfeitoria;
-                if (!ler(quantidadesBenfeitorias[iBenfeitoria], out quantidadeBenfeitoria)) return;
-                if (!ler(precosBenfeitorias[iBenfeitoria], out precoBenfeitoria)) return;
-                if (!ler(vidasUteisBenfeitorias[iBenfeitoria], out vidaUtilBenfeitoria)) return;
-                double totalBenfeitoria = quantidadeBenfeitoria * precoBenfeitoria;
-                double depreciacaoBenfeitoria = divide(totalBenfeitoria / vidaUtilBenfeitoria);
-                totaisBenfeitorias[iBenfeitoria].Text = totalBenfeitoria.ToString("N2");
-                depreciacoesBenfeitorias[iBenfeitoria].Text = depreciacaoBenfeitoria.ToString("N2");
-                investimentoBenfeitorias += totalBenfeitoria;
-                depreciacaoBenfeitorias += depreciacaoBenfeitoria;
-            }
+            double investimentoBenfeitorias, depreciacaoBenfeitorias;
+            if (!tabela(quantidadesBenfeitorias, precosBenfeitorias, totaisBenfeitorias, vidasUteisBenfeitorias, depreciacoesBenfeitorias, out investimentoBenfeitorias, out depreciacaoBenfeitorias)) return;
             if (!cbben.Checked)
             {
                 investimentoBenfeitorias = 0;
@@ -623,21 +546,8 @@ namespace Herd_dimension
             TextBox[] vidasUteisMaquinas = { vucord, vutrl, vugel, vugen, vudesint, vumisra, vutpneu, vucmb, vumq1, vumq2, vumq3, vumq4, vumq5, vumq6, vumq7 };
             Label[] totaisMaquinas = { tcord, tresleite, tgel, tgen, tdesint, tmisra, ttpneu, tcmb, tmaq1, tmaq2, tmaq3, tmaq4, tmaq5, tmaq6, tmaq7 };
             Label[] depreciacoesMaquinas = { dcord, dresl, dgel, dgen, ddesint, dmisra, dtpneu, dcmb, depmq1, depmq2, depmq3, depmq4, depmq5, depmq6, depmq7 };
-            double investimentoMaquinas = 0;
-            double depreciacaoMaquinas = 0;
-            for (int iMaquina = 0; iMaquina < totaisMaquinas.Length; iMaquina++)
-            {
-                double quantidadeMaquina, precoMaquina, vidaUtilMaquina;
-                if (!ler(quantidadesMaquinas[iMaquina], out quantidadeMaquina)) return;
-                if (!ler(precosMaquinas[iMaquina], out precoMaquina)) return;
-                if (!ler(vidasUteisMaquinas[iMaquina], out vidaUtilMaquina)) return;
-                double totalMaquina = quantidadeMaquina * precoMaquina;
-                double depreciacaoMaquina = divide(totalMaquina / vidaUtilMaquina);
-                totaisMaquinas[iMaquina].Text = totalMaquina.ToString("N2");
-                depreciacoesMaquinas[iMaquina].Text = depreciacaoMaquina.ToString("N2");
-                investimentoMaquinas += totalMaquina;
-                depreciacaoMaquinas += depreciacaoMaquina;
-            }
+            double investimentoMaquinas, depreciacaoMaquinas;
+            if (!tabela(quantidadesMaquinas, precosMaquinas, totaisMaquinas, vidasUteisMaquinas, depreciacoesMaquinas, out investimentoMaquinas, out depreciacaoMaquinas)) return;
             if (!cbmaq.Checked)
             {
                 investimentoMaquinas = 0;
@@ -652,21 +562,8 @@ namespace Herd_dimension
             TextBox[] vidasUteisEquipamentos = { vucmal, vucafor, vucultiv, vucofor, vupulv, vuroca, vubotsem, vugrad, vusad, vuptraz, vubl, vutcb, vuq1, vuq2, vuq3, vuq4 };
             Label[] totaisEquipamentos = { tcmal, tcafor, tcultiv, tcofor, tpulv, troca, tbotsem, tgrad, tsemad, tptraz, tbleite, ttcb, teq1, teq2, teq3, teq4 };
             Label[] depreciacoesEquipamentos = { dcmal, dcafor, dcultiv, dcofor, dpulv, droca, dbotsem, dgrad, dsemad, dptraz, dpbl, dptcb, deq1, deq2, deq3, deq4 };
-            double investimentoEquipamentos = 0;
-            double depreciacaoEquipamentos = 0;
-            for (int iEquipamento = 0; iEquipamento < totaisEquipamentos.Length; iEquipamento++)
-            {
-                double quantidadeEquipamento, precoEquipamento, vidaUtilEquipamento;
-                if (!ler(quantidadesEquipamentos[iEquipamento], out quantidadeEquipamento)) return;
-                if (!ler(precosEquipamentos[iEquipamento], out precoEquipamento)) return;
-                if (!ler(vidasUteisEquipamentos[iEquipamento], out vidaUtilEquipamento)) return;
-                double totalEquipamento = quantidadeEquipamento * precoEquipamento;
-                double depreciacaoEquipamento = divide(totalEquipamento / vidaUtilEquipamento);
-                totaisEquipamentos[iEquipamento].Text = totalEquipamento.ToString("N2");
-                depreciacoesEquipamentos[iEquipamento].Text = depreciacaoEquipamento.ToString("N2");
-                investimentoEquipamentos += totalEquipamento;
-                depreciacaoEquipamentos += depreciacaoEquipamento;
-            }
+            double investimentoEquipamentos, depreciacaoEquipamentos;
+            if (!tabela(quantidadesEquipamentos, precosEquipamentos, totaisEquipamentos, vidasUteisEquipamentos, depreciacoesEquipamentos, out investimentoEquipamentos, out depreciacaoEquipamentos)) return;
             if (!cbeq.Checked)
             {
                 investimentoEquipamentos = 0;
@@ -745,30 +642,15 @@ namespace Herd_dimension
 
             // Irrigação por hectare (groupBox16, relatório 7.4). Escavação e mão-de-obra não têm VU:
             // entram no investimento, mas não na depreciação.
-            TextBox[] quantidadesIrrigacao = { qcvmotor, qconex, qasp, qtti, qpan, m2cbo, qmescav, qmobinir };
-            TextBox[] precosIrrigacao = { pmot, pconex, pasp, pti, ppan, pcbo, pmescav, pmoirr };
-            Label[] totaisIrrigacao = { tmot, tconex, tasp, ttti, tpan, tcbo, tmescav, tmoirr };
+            TextBox[] quantidadesIrrigacao = { qcvmotor, qconex, qasp, qtti, qpan, m2cbo };
+            TextBox[] precosIrrigacao = { pmot, pconex, pasp, pti, ppan, pcbo };
+            Label[] totaisIrrigacao = { tmot, tconex, tasp, ttti, tpan, tcbo };
             TextBox[] vidasUteisIrrigacao = { vumot, vuconex, vuasp, vupti, vupan, vucbo };
             Label[] depreciacoesIrrigacao = { dmot, dconex, dasp, dttti, dpan, dcbo };
-            double investimentoIrrigacaoHectare = 0;
-            double depreciacaoIrrigacaoHectare = 0;
-            for (int iIrrigacao = 0; iIrrigacao < totaisIrrigacao.Length; iIrrigacao++)
-            {
-                double quantidadeIrrigacao, precoIrrigacao;
-                if (!ler(quantidadesIrrigacao[iIrrigacao], out quantidadeIrrigacao)) return;
-                if (!ler(precosIrrigacao[iIrrigacao], out precoIrrigacao)) return;
-                double totalIrrigacao = quantidadeIrrigacao * precoIrrigacao;
-                totaisIrrigacao[iIrrigacao].Text = totalIrrigacao.ToString("N2");
-                investimentoIrrigacaoHectare += totalIrrigacao;
-                if (iIrrigacao < vidasUteisIrrigacao.Length)
-                {
-                    double vidaUtilIrrigacao;
-                    if (!ler(vidasUteisIrrigacao[iIrrigacao], out vidaUtilIrrigacao)) return;
-                    double depreciacaoIrrigacao = divide(totalIrrigacao / vidaUtilIrrigacao);
-                    depreciacoesIrrigacao[iIrrigacao].Text = depreciacaoIrrigacao.ToString("N2");
-                    depreciacaoIrrigacaoHectare += depreciacaoIrrigacao;
-                }
-            }
+            double investimentoIrrigacaoHectare, depreciacaoIrrigacaoHectare, escavacaoMaoDeObraIrrigacaoHectare;
+            if (!tabela(quantidadesIrrigacao, precosIrrigacao, totaisIrrigacao, vidasUteisIrrigacao, depreciacoesIrrigacao, out investimentoIrrigacaoHectare, out depreciacaoIrrigacaoHectare)) return;
+            if (!tabela(new Control[] { qmescav, qmobinir }, new Control[] { pmescav, pmoirr }, new Label[] { tmescav, tmoirr }, out escavacaoMaoDeObraIrrigacaoHectare)) return;
+            investimentoIrrigacaoHectare += escavacaoMaoDeObraIrrigacaoHectare;
             double areaIrrigada;
             if (!ler(atirrig, out areaIrrigada)) return;
             tinirrha.Text = investimentoIrrigacaoHectare.ToString("N2");
