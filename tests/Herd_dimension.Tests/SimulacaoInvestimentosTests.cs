@@ -55,19 +55,20 @@ namespace Herd_dimension.Tests
         {
             using (Janela j = new Janela())
             {
-                // Os rótulos de outras seções só guardam estes valores enquanto elas não os calculam;
-                // por isso o resultado é conferido contra o que a tela mostra depois de SIMULAR.
-                j.Digitar("atp", "12,5");
-                j.Digitar("tinfp", "1000");
-                j.Digitar("tsfp", "200");
+                // 40 vacas em lactação x 10 kg/dia x 200 dias = 80.000 kg de MS; a pastagem dá
+                // 50.000 kg x 20% = 10.000 kg/ha, logo 8 ha; formação 1.000 + 200 = 1.200 R$/ha.
+                j.Digitar("qmtz", "50"); j.Digitar("tn", "80");
+                j.Digitar("cvlac", "10"); j.Digitar("dc01", "200");
+                j.Digitar("pmorigp", "50000"); j.Digitar("pormsp", "20");
+                j.Digitar("qin1fp", "10"); j.Digitar("pin1fp", "100");
+                j.Digitar("qs1fp", "2"); j.Digitar("ps1fp", "100");
                 j.Digitar("vupg", "10");
                 j.Simular();
-                double custoHectare = j.Numero("tinfp") + j.Numero("tsfp");
-                Assert.Equal(j.Numero("atp"), j.Numero("qhapg"), 2);
-                Assert.Equal(custoHectare, j.Numero("phpg"), 2);
-                Assert.Equal(j.Numero("atp") * custoHectare, j.Numero("thpg"), 0.006);
-                Assert.Equal(j.Numero("thpg") / 10, j.Numero("dupg"), 0.006);
-                Assert.Equal(custoHectare / 10, j.Numero("dephapg"), 0.006);
+                Assert.Equal(8, j.Numero("qhapg"), 2);
+                Assert.Equal(1200, j.Numero("phpg"), 2);
+                Assert.Equal(9600, j.Numero("thpg"), 2);
+                Assert.Equal(960, j.Numero("dupg"), 2);
+                Assert.Equal(120, j.Numero("dephapg"), 2);
             }
         }
     }
