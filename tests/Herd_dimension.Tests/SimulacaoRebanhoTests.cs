@@ -20,6 +20,7 @@ namespace Herd_dimension.Tests
             j.Digitar("cvlac", "10"); j.Digitar("dc01", "150"); j.Digitar("cnv", "5"); j.Digitar("dc05", "100");
             j.Digitar("vl4", "5"); j.Digitar("vl41", "10"); j.Digitar("vl2", "8"); j.Digitar("vl22", "200");
             j.Digitar("pmobp", "20000"); j.Digitar("porcmsbp", "20"); j.Digitar("pmspbp", "10");
+            j.Digitar("pmorigp", "50000"); j.Digitar("pormsp", "20"); j.Digitar("pmoms", "40000"); j.Digitar("pormssm", "30");
             j.Digitar("atop", "100"); j.Digitar("percpre", "20"); j.Digitar("ailpf", "5"); j.Digitar("aben", "3"); j.Digitar("cu1", "2");
         }
 
@@ -46,6 +47,8 @@ namespace Herd_dimension.Tests
                 Assert.Equal(129000, j.Numero("constper"), 2);
                 Assert.Equal(4000, j.Numero("vl42"), 2);
                 Assert.Equal(128000, j.Numero("vl23"), 2);
+                Assert.Equal(10000, j.Numero("ofg"), 2);
+                Assert.Equal(12000, j.Numero("ofsm"), 2);
                 AreaConfere(j, 120000, "ofg", "vl0");
                 AreaConfere(j, 129000, "ofg", "atp");
                 AreaConfere(j, 4000, "ofbp", "vl5");
