@@ -2,23 +2,8 @@ namespace Herd_dimension
 {
     partial class Form1
     {
-        private System.Windows.Forms.Label label600;
-        private System.Windows.Forms.Label label601;
-        private System.Windows.Forms.Label label602;
-        private System.Windows.Forms.Label label603;
-        private System.Windows.Forms.Label label604;
-        private System.Windows.Forms.Label label605;
-        private System.Windows.Forms.Label label606;
-
         private void InitializeComponentPart7()
         {
-            this.label600 = new System.Windows.Forms.Label();
-            this.label601 = new System.Windows.Forms.Label();
-            this.label602 = new System.Windows.Forms.Label();
-            this.label603 = new System.Windows.Forms.Label();
-            this.label604 = new System.Windows.Forms.Label();
-            this.label605 = new System.Windows.Forms.Label();
-            this.label606 = new System.Windows.Forms.Label();
             // 
             // tabControl1
             // 
@@ -365,11 +350,11 @@ namespace Herd_dimension
             this.groupBox24.Controls.Add(this.label132);
             this.groupBox24.Controls.Add(this.textBox13);
             this.groupBox24.Controls.Add(this.textBox12);
-            this.groupBox24.Controls.Add(this.label600);
+            this.groupBox24.Controls.Add(this.label259);
             this.groupBox24.Controls.Add(this.textBox21);
             this.groupBox24.Controls.Add(this.textBox20);
             this.groupBox24.Controls.Add(this.textBox15);
-            this.groupBox24.Controls.Add(this.label601);
+            this.groupBox24.Controls.Add(this.label260);
             this.groupBox24.Controls.Add(this.textBox6);
             this.groupBox24.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox24.ForeColor = System.Drawing.Color.DarkBlue;
@@ -494,16 +479,16 @@ namespace Herd_dimension
             this.textBox12.Size = new System.Drawing.Size(440, 22);
             this.textBox12.TabIndex = 11;
             // 
-            // label600
+            // label259
             // 
-            this.label600.AutoSize = true;
-            this.label600.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label600.ForeColor = System.Drawing.Color.DarkBlue;
-            this.label600.Location = new System.Drawing.Point(480, 98);
-            this.label600.Name = "label600";
-            this.label600.Size = new System.Drawing.Size(243, 16);
-            this.label600.TabIndex = 12;
-            this.label600.Text = "GRUPO GENÉTICO DOS ANIMAIS USADOS";
+            this.label259.AutoSize = true;
+            this.label259.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label259.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label259.Location = new System.Drawing.Point(480, 98);
+            this.label259.Name = "label259";
+            this.label259.Size = new System.Drawing.Size(243, 16);
+            this.label259.TabIndex = 12;
+            this.label259.Text = "GRUPO GENÉTICO DOS ANIMAIS USADOS";
             // 
             // textBox21
             // 
@@ -532,16 +517,16 @@ namespace Herd_dimension
             this.textBox15.Size = new System.Drawing.Size(440, 22);
             this.textBox15.TabIndex = 15;
             // 
-            // label601
+            // label260
             // 
-            this.label601.AutoSize = true;
-            this.label601.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label601.ForeColor = System.Drawing.Color.DarkBlue;
-            this.label601.Location = new System.Drawing.Point(480, 202);
-            this.label601.Name = "label601";
-            this.label601.Size = new System.Drawing.Size(214, 16);
-            this.label601.TabIndex = 16;
-            this.label601.Text = "PRODUÇÃO DE LEITE/VACA/DIA/KG";
+            this.label260.AutoSize = true;
+            this.label260.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label260.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label260.Location = new System.Drawing.Point(480, 202);
+            this.label260.Name = "label260";
+            this.label260.Size = new System.Drawing.Size(214, 16);
+            this.label260.TabIndex = 16;
+            this.label260.Text = "PRODUÇÃO DE LEITE/VACA/DIA/KG";
             // 
             // textBox6
             // 
@@ -1519,11 +1504,11 @@ namespace Herd_dimension
             // groupBox14
             // 
             this.groupBox14.Controls.Add(this.cbani);
-            this.groupBox14.Controls.Add(this.label602);
-            this.groupBox14.Controls.Add(this.label603);
-            this.groupBox14.Controls.Add(this.label604);
-            this.groupBox14.Controls.Add(this.label605);
-            this.groupBox14.Controls.Add(this.label606);
+            this.groupBox14.Controls.Add(this.label495);
+            this.groupBox14.Controls.Add(this.label496);
+            this.groupBox14.Controls.Add(this.label497);
+            this.groupBox14.Controls.Add(this.label498);
+            this.groupBox14.Controls.Add(this.label510);
             this.groupBox14.Controls.Add(this.invfemeas);
             this.groupBox14.Controls.Add(this.qmtz);
             this.groupBox14.Controls.Add(this.pmtz);
@@ -1550,60 +1535,60 @@ namespace Herd_dimension
             this.cbani.Text = "OPÇÃO DE INVESTIMENTO ANIMAIS";
             this.cbani.UseVisualStyleBackColor = true;
             // 
-            // label602
+            // label495
             // 
-            this.label602.AutoSize = true;
-            this.label602.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label602.ForeColor = System.Drawing.Color.DarkBlue;
-            this.label602.Location = new System.Drawing.Point(188, 32);
-            this.label602.Name = "label602";
-            this.label602.Size = new System.Drawing.Size(34, 16);
-            this.label602.TabIndex = 490;
-            this.label602.Text = "QTDE";
+            this.label495.AutoSize = true;
+            this.label495.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label495.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label495.Location = new System.Drawing.Point(188, 32);
+            this.label495.Name = "label495";
+            this.label495.Size = new System.Drawing.Size(34, 16);
+            this.label495.TabIndex = 490;
+            this.label495.Text = "QTDE";
             // 
-            // label603
+            // label496
             // 
-            this.label603.AutoSize = true;
-            this.label603.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label603.ForeColor = System.Drawing.Color.DarkBlue;
-            this.label603.Location = new System.Drawing.Point(236, 32);
-            this.label603.Name = "label603";
-            this.label603.Size = new System.Drawing.Size(55, 16);
-            this.label603.TabIndex = 491;
-            this.label603.Text = "R$/UNID";
+            this.label496.AutoSize = true;
+            this.label496.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label496.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label496.Location = new System.Drawing.Point(236, 32);
+            this.label496.Name = "label496";
+            this.label496.Size = new System.Drawing.Size(55, 16);
+            this.label496.TabIndex = 491;
+            this.label496.Text = "R$/UNID";
             // 
-            // label604
+            // label497
             // 
-            this.label604.AutoSize = true;
-            this.label604.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label604.ForeColor = System.Drawing.Color.DarkBlue;
-            this.label604.Location = new System.Drawing.Point(298, 32);
-            this.label604.Name = "label604";
-            this.label604.Size = new System.Drawing.Size(63, 16);
-            this.label604.TabIndex = 492;
-            this.label604.Text = "TOTAL R$";
+            this.label497.AutoSize = true;
+            this.label497.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label497.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label497.Location = new System.Drawing.Point(298, 32);
+            this.label497.Name = "label497";
+            this.label497.Size = new System.Drawing.Size(63, 16);
+            this.label497.TabIndex = 492;
+            this.label497.Text = "TOTAL R$";
             // 
-            // label605
+            // label498
             // 
-            this.label605.AutoSize = true;
-            this.label605.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label605.ForeColor = System.Drawing.Color.DarkBlue;
-            this.label605.Location = new System.Drawing.Point(361, 32);
-            this.label605.Name = "label605";
-            this.label605.Size = new System.Drawing.Size(55, 16);
-            this.label605.TabIndex = 493;
-            this.label605.Text = "VU ANOS";
+            this.label498.AutoSize = true;
+            this.label498.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label498.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label498.Location = new System.Drawing.Point(361, 32);
+            this.label498.Name = "label498";
+            this.label498.Size = new System.Drawing.Size(55, 16);
+            this.label498.TabIndex = 493;
+            this.label498.Text = "VU ANOS";
             // 
-            // label606
+            // label510
             // 
-            this.label606.AutoSize = true;
-            this.label606.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label606.ForeColor = System.Drawing.Color.DarkBlue;
-            this.label606.Location = new System.Drawing.Point(429, 32);
-            this.label606.Name = "label606";
-            this.label606.Size = new System.Drawing.Size(106, 16);
-            this.label606.TabIndex = 494;
-            this.label606.Text = "DEPRECIAÇÃO/R$";
+            this.label510.AutoSize = true;
+            this.label510.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label510.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label510.Location = new System.Drawing.Point(429, 32);
+            this.label510.Name = "label510";
+            this.label510.Size = new System.Drawing.Size(106, 16);
+            this.label510.TabIndex = 494;
+            this.label510.Text = "DEPRECIAÇÃO/R$";
             // 
             // invfemeas
             // 
@@ -1667,6 +1652,651 @@ namespace Herd_dimension
             this.depmtz.Size = new System.Drawing.Size(29, 16);
             this.depmtz.TabIndex = 500;
             this.depmtz.Text = "0,00";
+            // 
+            // label136
+            // 
+            this.label136.AutoSize = true;
+            this.label136.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label136.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label136.Location = new System.Drawing.Point(6, 18);
+            this.label136.Name = "label136";
+            this.label136.Size = new System.Drawing.Size(217, 16);
+            this.label136.TabIndex = 159;
+            this.label136.Text = "INVESTIMENTO COM FORMAÇÃO R$/HA";
+            // 
+            // infp
+            // 
+            this.infp.AutoSize = true;
+            this.infp.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.infp.ForeColor = System.Drawing.Color.DarkBlue;
+            this.infp.Location = new System.Drawing.Point(238, 18);
+            this.infp.Name = "infp";
+            this.infp.Size = new System.Drawing.Size(29, 16);
+            this.infp.TabIndex = 160;
+            this.infp.Text = "0,00";
+            // 
+            // label135
+            // 
+            this.label135.AutoSize = true;
+            this.label135.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label135.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label135.Location = new System.Drawing.Point(6, 49);
+            this.label135.Name = "label135";
+            this.label135.Size = new System.Drawing.Size(175, 16);
+            this.label135.TabIndex = 161;
+            this.label135.Text = "CUSTO DE MANUTENÇÃO R$/HA";
+            // 
+            // cmp
+            // 
+            this.cmp.AutoSize = true;
+            this.cmp.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmp.ForeColor = System.Drawing.Color.DarkBlue;
+            this.cmp.Location = new System.Drawing.Point(238, 49);
+            this.cmp.Name = "cmp";
+            this.cmp.Size = new System.Drawing.Size(29, 16);
+            this.cmp.TabIndex = 162;
+            this.cmp.Text = "0,00";
+            // 
+            // label139
+            // 
+            this.label139.AutoSize = true;
+            this.label139.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label139.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label139.Location = new System.Drawing.Point(6, 80);
+            this.label139.Name = "label139";
+            this.label139.Size = new System.Drawing.Size(210, 16);
+            this.label139.TabIndex = 163;
+            this.label139.Text = "CUSTO DE OPORT. DA TERRA R$/HA";
+            // 
+            // copt
+            // 
+            this.copt.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.copt.ForeColor = System.Drawing.Color.DarkBlue;
+            this.copt.Location = new System.Drawing.Point(238, 77);
+            this.copt.Name = "copt";
+            this.copt.Size = new System.Drawing.Size(54, 22);
+            this.copt.TabIndex = 164;
+            this.copt.Text = "0";
+            // 
+            // label140
+            // 
+            this.label140.AutoSize = true;
+            this.label140.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label140.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label140.Location = new System.Drawing.Point(6, 111);
+            this.label140.Name = "label140";
+            this.label140.Size = new System.Drawing.Size(203, 16);
+            this.label140.TabIndex = 165;
+            this.label140.Text = "MATÉRIA ORIGINAL EM KG/HA/ANO";
+            // 
+            // pmorigp
+            // 
+            this.pmorigp.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pmorigp.ForeColor = System.Drawing.Color.DarkBlue;
+            this.pmorigp.Location = new System.Drawing.Point(238, 108);
+            this.pmorigp.Name = "pmorigp";
+            this.pmorigp.Size = new System.Drawing.Size(54, 22);
+            this.pmorigp.TabIndex = 166;
+            this.pmorigp.Text = "0";
+            // 
+            // label141
+            // 
+            this.label141.AutoSize = true;
+            this.label141.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label141.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label141.Location = new System.Drawing.Point(6, 142);
+            this.label141.Name = "label141";
+            this.label141.Size = new System.Drawing.Size(119, 16);
+            this.label141.TabIndex = 167;
+            this.label141.Text = "% DE MATÉRIA SECA";
+            // 
+            // pormsp
+            // 
+            this.pormsp.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pormsp.ForeColor = System.Drawing.Color.DarkBlue;
+            this.pormsp.Location = new System.Drawing.Point(238, 139);
+            this.pormsp.Name = "pormsp";
+            this.pormsp.Size = new System.Drawing.Size(54, 22);
+            this.pormsp.TabIndex = 168;
+            this.pormsp.Text = "0";
+            // 
+            // label134
+            // 
+            this.label134.AutoSize = true;
+            this.label134.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label134.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label134.Location = new System.Drawing.Point(6, 173);
+            this.label134.Name = "label134";
+            this.label134.Size = new System.Drawing.Size(91, 16);
+            this.label134.TabIndex = 169;
+            this.label134.Text = "% DE PERDA/HA";
+            // 
+            // ppast
+            // 
+            this.ppast.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ppast.ForeColor = System.Drawing.Color.DarkBlue;
+            this.ppast.Location = new System.Drawing.Point(238, 170);
+            this.ppast.Name = "ppast";
+            this.ppast.Size = new System.Drawing.Size(54, 22);
+            this.ppast.TabIndex = 170;
+            this.ppast.Text = "0";
+            // 
+            // label138
+            // 
+            this.label138.AutoSize = true;
+            this.label138.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label138.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label138.Location = new System.Drawing.Point(6, 235);
+            this.label138.Name = "label138";
+            this.label138.Size = new System.Drawing.Size(161, 16);
+            this.label138.TabIndex = 171;
+            this.label138.Text = "MATÉRIA SECA ÚTIL KG/HA";
+            // 
+            // pmsup
+            // 
+            this.pmsup.AutoSize = true;
+            this.pmsup.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pmsup.ForeColor = System.Drawing.Color.DarkBlue;
+            this.pmsup.Location = new System.Drawing.Point(238, 235);
+            this.pmsup.Name = "pmsup";
+            this.pmsup.Size = new System.Drawing.Size(29, 16);
+            this.pmsup.TabIndex = 172;
+            this.pmsup.Text = "0,00";
+            // 
+            // label137
+            // 
+            this.label137.AutoSize = true;
+            this.label137.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label137.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label137.Location = new System.Drawing.Point(6, 266);
+            this.label137.Name = "label137";
+            this.label137.Size = new System.Drawing.Size(126, 16);
+            this.label137.TabIndex = 173;
+            this.label137.Text = "CUSTO/KG/M.S EM R$";
+            // 
+            // ckgmsp
+            // 
+            this.ckgmsp.AutoSize = true;
+            this.ckgmsp.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ckgmsp.ForeColor = System.Drawing.Color.DarkBlue;
+            this.ckgmsp.Location = new System.Drawing.Point(238, 266);
+            this.ckgmsp.Name = "ckgmsp";
+            this.ckgmsp.Size = new System.Drawing.Size(29, 16);
+            this.ckgmsp.TabIndex = 174;
+            this.ckgmsp.Text = "0,00";
+            // 
+            // label122
+            // 
+            this.label122.AutoSize = true;
+            this.label122.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label122.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label122.Location = new System.Drawing.Point(15, 372);
+            this.label122.Name = "label122";
+            this.label122.Size = new System.Drawing.Size(0, 16);
+            this.label122.TabIndex = 175;
+            // 
+            // label57
+            // 
+            this.label57.AutoSize = true;
+            this.label57.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label57.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label57.Location = new System.Drawing.Point(304, 16);
+            this.label57.Name = "label57";
+            this.label57.Size = new System.Drawing.Size(55, 16);
+            this.label57.TabIndex = 214;
+            this.label57.Text = "R$/UNID";
+            // 
+            // label317
+            // 
+            this.label317.AutoSize = true;
+            this.label317.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label317.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label317.Location = new System.Drawing.Point(376, 16);
+            this.label317.Name = "label317";
+            this.label317.Size = new System.Drawing.Size(77, 16);
+            this.label317.TabIndex = 215;
+            this.label317.Text = "TOTAL (R$)";
+            // 
+            // inss1
+            // 
+            this.inss1.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.inss1.ForeColor = System.Drawing.Color.DarkBlue;
+            this.inss1.Location = new System.Drawing.Point(8, 32);
+            this.inss1.Name = "inss1";
+            this.inss1.Size = new System.Drawing.Size(227, 22);
+            this.inss1.TabIndex = 39;
+            this.inss1.Text = "0";
+            // 
+            // qoins1
+            // 
+            this.qoins1.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.qoins1.ForeColor = System.Drawing.Color.DarkBlue;
+            this.qoins1.Location = new System.Drawing.Point(248, 32);
+            this.qoins1.Name = "qoins1";
+            this.qoins1.Size = new System.Drawing.Size(48, 22);
+            this.qoins1.TabIndex = 103;
+            this.qoins1.Text = "0";
+            // 
+            // poins1
+            // 
+            this.poins1.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.poins1.ForeColor = System.Drawing.Color.DarkBlue;
+            this.poins1.Location = new System.Drawing.Point(304, 32);
+            this.poins1.Name = "poins1";
+            this.poins1.Size = new System.Drawing.Size(60, 22);
+            this.poins1.TabIndex = 110;
+            this.poins1.Text = "0";
+            // 
+            // qoins2
+            // 
+            this.qoins2.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.qoins2.ForeColor = System.Drawing.Color.DarkBlue;
+            this.qoins2.Location = new System.Drawing.Point(248, 58);
+            this.qoins2.Name = "qoins2";
+            this.qoins2.Size = new System.Drawing.Size(48, 22);
+            this.qoins2.TabIndex = 104;
+            this.qoins2.Text = "0";
+            // 
+            // poins2
+            // 
+            this.poins2.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.poins2.ForeColor = System.Drawing.Color.DarkBlue;
+            this.poins2.Location = new System.Drawing.Point(304, 58);
+            this.poins2.Name = "poins2";
+            this.poins2.Size = new System.Drawing.Size(60, 22);
+            this.poins2.TabIndex = 111;
+            this.poins2.Text = "0";
+            // 
+            // toins2
+            // 
+            this.toins2.AutoSize = true;
+            this.toins2.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toins2.ForeColor = System.Drawing.Color.DarkBlue;
+            this.toins2.Location = new System.Drawing.Point(376, 61);
+            this.toins2.Name = "toins2";
+            this.toins2.Size = new System.Drawing.Size(29, 16);
+            this.toins2.TabIndex = 210;
+            this.toins2.Text = "0,00";
+            // 
+            // qoins3
+            // 
+            this.qoins3.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.qoins3.ForeColor = System.Drawing.Color.DarkBlue;
+            this.qoins3.Location = new System.Drawing.Point(248, 84);
+            this.qoins3.Name = "qoins3";
+            this.qoins3.Size = new System.Drawing.Size(48, 22);
+            this.qoins3.TabIndex = 105;
+            this.qoins3.Text = "0";
+            // 
+            // poins3
+            // 
+            this.poins3.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.poins3.ForeColor = System.Drawing.Color.DarkBlue;
+            this.poins3.Location = new System.Drawing.Point(304, 84);
+            this.poins3.Name = "poins3";
+            this.poins3.Size = new System.Drawing.Size(60, 22);
+            this.poins3.TabIndex = 112;
+            this.poins3.Text = "0";
+            // 
+            // toins3
+            // 
+            this.toins3.AutoSize = true;
+            this.toins3.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toins3.ForeColor = System.Drawing.Color.DarkBlue;
+            this.toins3.Location = new System.Drawing.Point(376, 87);
+            this.toins3.Name = "toins3";
+            this.toins3.Size = new System.Drawing.Size(29, 16);
+            this.toins3.TabIndex = 211;
+            this.toins3.Text = "0,00";
+            // 
+            // qoins4
+            // 
+            this.qoins4.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.qoins4.ForeColor = System.Drawing.Color.DarkBlue;
+            this.qoins4.Location = new System.Drawing.Point(248, 110);
+            this.qoins4.Name = "qoins4";
+            this.qoins4.Size = new System.Drawing.Size(48, 22);
+            this.qoins4.TabIndex = 106;
+            this.qoins4.Text = "0";
+            // 
+            // poins4
+            // 
+            this.poins4.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.poins4.ForeColor = System.Drawing.Color.DarkBlue;
+            this.poins4.Location = new System.Drawing.Point(304, 110);
+            this.poins4.Name = "poins4";
+            this.poins4.Size = new System.Drawing.Size(60, 22);
+            this.poins4.TabIndex = 113;
+            this.poins4.Text = "0";
+            // 
+            // toins4
+            // 
+            this.toins4.AutoSize = true;
+            this.toins4.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toins4.ForeColor = System.Drawing.Color.DarkBlue;
+            this.toins4.Location = new System.Drawing.Point(376, 113);
+            this.toins4.Name = "toins4";
+            this.toins4.Size = new System.Drawing.Size(29, 16);
+            this.toins4.TabIndex = 212;
+            this.toins4.Text = "0,00";
+            // 
+            // inss5
+            // 
+            this.inss5.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.inss5.ForeColor = System.Drawing.Color.DarkBlue;
+            this.inss5.Location = new System.Drawing.Point(8, 136);
+            this.inss5.Name = "inss5";
+            this.inss5.Size = new System.Drawing.Size(227, 22);
+            this.inss5.TabIndex = 35;
+            this.inss5.Text = "0";
+            // 
+            // qoins5
+            // 
+            this.qoins5.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.qoins5.ForeColor = System.Drawing.Color.DarkBlue;
+            this.qoins5.Location = new System.Drawing.Point(248, 136);
+            this.qoins5.Name = "qoins5";
+            this.qoins5.Size = new System.Drawing.Size(48, 22);
+            this.qoins5.TabIndex = 107;
+            this.qoins5.Text = "0";
+            // 
+            // poins5
+            // 
+            this.poins5.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.poins5.ForeColor = System.Drawing.Color.DarkBlue;
+            this.poins5.Location = new System.Drawing.Point(304, 136);
+            this.poins5.Name = "poins5";
+            this.poins5.Size = new System.Drawing.Size(60, 22);
+            this.poins5.TabIndex = 114;
+            this.poins5.Text = "0";
+            // 
+            // inss6
+            // 
+            this.inss6.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.inss6.ForeColor = System.Drawing.Color.DarkBlue;
+            this.inss6.Location = new System.Drawing.Point(8, 162);
+            this.inss6.Name = "inss6";
+            this.inss6.Size = new System.Drawing.Size(227, 22);
+            this.inss6.TabIndex = 34;
+            this.inss6.Text = "0";
+            // 
+            // qoins6
+            // 
+            this.qoins6.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.qoins6.ForeColor = System.Drawing.Color.DarkBlue;
+            this.qoins6.Location = new System.Drawing.Point(248, 162);
+            this.qoins6.Name = "qoins6";
+            this.qoins6.Size = new System.Drawing.Size(48, 22);
+            this.qoins6.TabIndex = 108;
+            this.qoins6.Text = "0";
+            // 
+            // poins6
+            // 
+            this.poins6.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.poins6.ForeColor = System.Drawing.Color.DarkBlue;
+            this.poins6.Location = new System.Drawing.Point(304, 162);
+            this.poins6.Name = "poins6";
+            this.poins6.Size = new System.Drawing.Size(60, 22);
+            this.poins6.TabIndex = 115;
+            this.poins6.Text = "0";
+            // 
+            // inss7
+            // 
+            this.inss7.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.inss7.ForeColor = System.Drawing.Color.DarkBlue;
+            this.inss7.Location = new System.Drawing.Point(8, 188);
+            this.inss7.Name = "inss7";
+            this.inss7.Size = new System.Drawing.Size(227, 22);
+            this.inss7.TabIndex = 33;
+            this.inss7.Text = "0";
+            // 
+            // qoins7
+            // 
+            this.qoins7.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.qoins7.ForeColor = System.Drawing.Color.DarkBlue;
+            this.qoins7.Location = new System.Drawing.Point(248, 188);
+            this.qoins7.Name = "qoins7";
+            this.qoins7.Size = new System.Drawing.Size(48, 22);
+            this.qoins7.TabIndex = 109;
+            this.qoins7.Text = "0";
+            // 
+            // label55
+            // 
+            this.label55.AutoSize = true;
+            this.label55.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label55.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label55.Location = new System.Drawing.Point(305, 295);
+            this.label55.Name = "label55";
+            this.label55.Size = new System.Drawing.Size(70, 16);
+            this.label55.TabIndex = 216;
+            this.label55.Text = " TOTAL R$";
+            // 
+            // toins
+            // 
+            this.toins.AutoSize = true;
+            this.toins.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toins.ForeColor = System.Drawing.Color.DarkBlue;
+            this.toins.Location = new System.Drawing.Point(376, 295);
+            this.toins.Name = "toins";
+            this.toins.Size = new System.Drawing.Size(29, 16);
+            this.toins.TabIndex = 217;
+            this.toins.Text = "0,00";
+            // 
+            // label511
+            // 
+            this.label511.AutoSize = true;
+            this.label511.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label511.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label511.Location = new System.Drawing.Point(180, 55);
+            this.label511.Name = "label511";
+            this.label511.Size = new System.Drawing.Size(49, 16);
+            this.label511.TabIndex = 404;
+            this.label511.Text = "R$/UNID";
+            // 
+            // label513
+            // 
+            this.label513.AutoSize = true;
+            this.label513.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label513.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label513.Location = new System.Drawing.Point(250, 55);
+            this.label513.Name = "label513";
+            this.label513.Size = new System.Drawing.Size(56, 16);
+            this.label513.TabIndex = 405;
+            this.label513.Text = "TOTAL R$";
+            // 
+            // label515
+            // 
+            this.label515.AutoSize = true;
+            this.label515.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label515.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label515.Location = new System.Drawing.Point(330, 55);
+            this.label515.Name = "label515";
+            this.label515.Size = new System.Drawing.Size(49, 16);
+            this.label515.TabIndex = 406;
+            this.label515.Text = "VU ANOS";
+            // 
+            // label516
+            // 
+            this.label516.AutoSize = true;
+            this.label516.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label516.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label516.Location = new System.Drawing.Point(392, 55);
+            this.label516.Name = "label516";
+            this.label516.Size = new System.Drawing.Size(70, 16);
+            this.label516.TabIndex = 407;
+            this.label516.Text = "DEPRE ÁREA";
+            // 
+            // label254
+            // 
+            this.label254.AutoSize = true;
+            this.label254.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label254.ForeColor = System.Drawing.Color.DarkBlue;
+            this.label254.Location = new System.Drawing.Point(470, 55);
+            this.label254.Name = "label254";
+            this.label254.Size = new System.Drawing.Size(56, 16);
+            this.label254.TabIndex = 408;
+            this.label254.Text = "DEPRE HA";
+            // 
+            // qhapg
+            // 
+            this.qhapg.AutoSize = true;
+            this.qhapg.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.qhapg.ForeColor = System.Drawing.Color.DarkBlue;
+            this.qhapg.Location = new System.Drawing.Point(112, 81);
+            this.qhapg.Name = "qhapg";
+            this.qhapg.Size = new System.Drawing.Size(29, 16);
+            this.qhapg.TabIndex = 459;
+            this.qhapg.Text = "0,00";
+            // 
+            // phpg
+            // 
+            this.phpg.AutoSize = true;
+            this.phpg.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.phpg.ForeColor = System.Drawing.Color.DarkBlue;
+            this.phpg.Location = new System.Drawing.Point(180, 81);
+            this.phpg.Name = "phpg";
+            this.phpg.Size = new System.Drawing.Size(29, 16);
+            this.phpg.TabIndex = 460;
+            this.phpg.Text = "0,00";
+            // 
+            // thpg
+            // 
+            this.thpg.ForeColor = System.Drawing.Color.DarkBlue;
+            this.thpg.Location = new System.Drawing.Point(250, 81);
+            this.thpg.Name = "thpg";
+            this.thpg.Size = new System.Drawing.Size(29, 16);
+            this.thpg.TabIndex = 461;
+            this.thpg.Text = "0,00";
+            // 
+            // vupg
+            // 
+            this.vupg.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.vupg.ForeColor = System.Drawing.Color.DarkBlue;
+            this.vupg.Location = new System.Drawing.Point(330, 78);
+            this.vupg.Name = "vupg";
+            this.vupg.Size = new System.Drawing.Size(34, 22);
+            this.vupg.TabIndex = 462;
+            this.vupg.Text = "0";
+            // 
+            // dupg
+            // 
+            this.dupg.AutoSize = true;
+            this.dupg.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dupg.ForeColor = System.Drawing.Color.DarkBlue;
+            this.dupg.Location = new System.Drawing.Point(392, 81);
+            this.dupg.Name = "dupg";
+            this.dupg.Size = new System.Drawing.Size(29, 16);
+            this.dupg.TabIndex = 463;
+            this.dupg.Text = "0,00";
+            // 
+            // dephapg
+            // 
+            this.dephapg.AutoSize = true;
+            this.dephapg.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dephapg.ForeColor = System.Drawing.Color.DarkBlue;
+            this.dephapg.Location = new System.Drawing.Point(470, 81);
+            this.dephapg.Name = "dephapg";
+            this.dephapg.Size = new System.Drawing.Size(29, 16);
+            this.dephapg.TabIndex = 464;
+            this.dephapg.Text = "0,00";
+            // 
+            // qhabp
+            // 
+            this.qhabp.AutoSize = true;
+            this.qhabp.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.qhabp.ForeColor = System.Drawing.Color.DarkBlue;
+            this.qhabp.Location = new System.Drawing.Point(112, 103);
+            this.qhabp.Name = "qhabp";
+            this.qhabp.Size = new System.Drawing.Size(29, 16);
+            this.qhabp.TabIndex = 465;
+            this.qhabp.Text = "0,00";
+            // 
+            // phbp
+            // 
+            this.phbp.AutoSize = true;
+            this.phbp.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.phbp.ForeColor = System.Drawing.Color.DarkBlue;
+            this.phbp.Location = new System.Drawing.Point(180, 103);
+            this.phbp.Name = "phbp";
+            this.phbp.Size = new System.Drawing.Size(29, 16);
+            this.phbp.TabIndex = 466;
+            this.phbp.Text = "0,00";
+            // 
+            // thbp
+            // 
+            this.thbp.AutoSize = true;
+            this.thbp.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.thbp.ForeColor = System.Drawing.Color.DarkBlue;
+            this.thbp.Location = new System.Drawing.Point(250, 103);
+            this.thbp.Name = "thbp";
+            this.thbp.Size = new System.Drawing.Size(29, 16);
+            this.thbp.TabIndex = 467;
+            this.thbp.Text = "0,00";
+            // 
+            // vubp
+            // 
+            this.vubp.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.vubp.ForeColor = System.Drawing.Color.DarkBlue;
+            this.vubp.Location = new System.Drawing.Point(330, 100);
+            this.vubp.Name = "vubp";
+            this.vubp.Size = new System.Drawing.Size(34, 22);
+            this.vubp.TabIndex = 468;
+            this.vubp.Text = "0";
+            // 
+            // dubp
+            // 
+            this.dubp.AutoSize = true;
+            this.dubp.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dubp.ForeColor = System.Drawing.Color.DarkBlue;
+            this.dubp.Location = new System.Drawing.Point(392, 103);
+            this.dubp.Name = "dubp";
+            this.dubp.Size = new System.Drawing.Size(29, 16);
+            this.dubp.TabIndex = 469;
+            this.dubp.Text = "0,00";
+            // 
+            // tpgbp
+            // 
+            this.tpgbp.AutoSize = true;
+            this.tpgbp.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tpgbp.ForeColor = System.Drawing.Color.DarkBlue;
+            this.tpgbp.Location = new System.Drawing.Point(180, 125);
+            this.tpgbp.Name = "tpgbp";
+            this.tpgbp.Size = new System.Drawing.Size(29, 16);
+            this.tpgbp.TabIndex = 471;
+            this.tpgbp.Text = "0,00";
+            // 
+            // thpgbp
+            // 
+            this.thpgbp.AutoSize = true;
+            this.thpgbp.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.thpgbp.ForeColor = System.Drawing.Color.DarkBlue;
+            this.thpgbp.Location = new System.Drawing.Point(250, 125);
+            this.thpgbp.Name = "thpgbp";
+            this.thpgbp.Size = new System.Drawing.Size(29, 16);
+            this.thpgbp.TabIndex = 472;
+            this.thpgbp.Text = "0,00";
+            // 
+            // tdeppgbp
+            // 
+            this.tdeppgbp.AutoSize = true;
+            this.tdeppgbp.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tdeppgbp.ForeColor = System.Drawing.Color.DarkBlue;
+            this.tdeppgbp.Location = new System.Drawing.Point(392, 125);
+            this.tdeppgbp.Name = "tdeppgbp";
+            this.tdeppgbp.Size = new System.Drawing.Size(29, 16);
+            this.tdeppgbp.TabIndex = 473;
+            this.tdeppgbp.Text = "0,00";
+            // 
+            // todha
+            // 
+            this.todha.AutoSize = true;
+            this.todha.Font = new System.Drawing.Font("Arial Narrow", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.todha.ForeColor = System.Drawing.Color.DarkBlue;
+            this.todha.Location = new System.Drawing.Point(470, 125);
+            this.todha.Name = "todha";
+            this.todha.Size = new System.Drawing.Size(29, 16);
+            this.todha.TabIndex = 474;
+            this.todha.Text = "0,00";
         }
     }
 }
