@@ -44,11 +44,12 @@ namespace Herd_dimension.Tests
                 j.Digitar("pvacd", "1500"); j.Digitar("qfradq", "2"); j.Digitar("pfrad", "3000");
                 j.Digitar("qfr01v", "4"); j.Digitar("pfrv01", "1000"); j.Digitar("qfr02v", "5"); j.Digitar("pfrv12", "5000");
                 j.Digitar("plvd", "20"); j.Digitar("plven", "2"); j.Digitar("pdop", "30");
+                j.Digitar("qmtz", "50"); j.Digitar("tn", "80"); j.Digitar("tdv", "20");
                 j.Simular();
 
-                // Vacas descartadas, vacas em lactação, leite das bezerras e custos são de outras seções.
-                double descarte = j.Numero("desvac");
-                double leiteAno = j.Numero("vl02") * 20 * 365;
+                // 50 vacas: 10 descartadas e 40 em lactação; os custos vêm das suas seções.
+                double descarte = 10;
+                double leiteAno = 40 * 20 * 365;
                 double leiteVendido = leiteAno - j.Numero("tlbz");
                 double receita = descarte * 1500 + 4000 + 25000 + leiteVendido * 2 - 6000;
                 Assert.Equal(descarte, j.Numero("qvacd"), 2);
