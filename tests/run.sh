@@ -8,9 +8,10 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y mono-devel xvfb xauth cups printer-driver-cups-pdf poppler-utils
 fi
-if ! lpstat -r >/dev/null 2>&1; then
+# lpstat -r exits 0 even when the scheduler is down, so its words are read.
+if ! lpstat -r 2>/dev/null | grep -q "scheduler is running"; then
     /usr/sbin/cupsd
-    sleep 2
+    for i in $(seq 30); do lpstat -r 2>/dev/null | grep -q "scheduler is running" && break; sleep 1; done
 fi
 if ! lpstat -p PDF >/dev/null 2>&1; then
     lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
