@@ -574,11 +574,10 @@ namespace Herd_dimension
 
             // Animais (relatório 7.1): as vacas qmtz a pmtz, depreciadas em vumtz anos. Tabela de uma
             // linha, por isso a própria linha (tinvmtz, depmtz) é o total e conta 0 sem cbani.
-            double quantidadeVacasInvestimento, precoVacaInvestimento, vidaUtilVacas;
-            if (!ler(qmtz, out quantidadeVacasInvestimento)) return;
+            double precoVacaInvestimento, vidaUtilVacas;
             if (!ler(pmtz, out precoVacaInvestimento)) return;
             if (!ler(vumtz, out vidaUtilVacas)) return;
-            double investimentoVacas = quantidadeVacasInvestimento * precoVacaInvestimento;
+            double investimentoVacas = quantidadeMatrizes * precoVacaInvestimento;
             double depreciacaoVacas = divide(investimentoVacas / vidaUtilVacas);
             if (!cbani.Checked)
             {
@@ -700,20 +699,9 @@ namespace Herd_dimension
             if (!ler(qout3fr, out outro3PorFemea)) return;
             if (!ler(qout4fr, out outro4PorFemea)) return;
             if (!ler(qout5fr, out outro5PorFemea)) return;
-            // Nº de dias trabalhados no ano (d395, "Nº DE DIAS ANO" da mão-de-obra, relatório 8.3).
-            double diasAnoMaoDeObraCustos;
-            if (!ler(d395, out diasAnoMaoDeObraCustos)) return;
-
-            // Rebanho (Dimensionamento, groupBox56 "ANIMAIS/HA E REBANHO", coluna REBANHO,
-            // relatório 4.4): vacas em lactação, vacas secas, bezerras, bezerras da desmama aos 12
-            // meses e novilhas.
-            double vacasLactacaoCustos = Convert.ToDouble(vl02.Text);
-            double vacasSecasCustos = Convert.ToDouble(vs02.Text);
-            double bezerrasCustos = Convert.ToDouble(bz02.Text);
-            double bezerrasDesmamaCustos = Convert.ToDouble(bz602.Text);
-            double novilhasCustos = Convert.ToDouble(nv02.Text);
-            double vacasCustos = vacasLactacaoCustos + vacasSecasCustos;
-            double femeasReposicaoCustos = bezerrasCustos + bezerrasDesmamaCustos + novilhasCustos;
+            // O rebanho (vl02 a nv02, as fêmeas de reposição) e os dias do ano da mão-de-obra (d395)
+            // já foram lidos nos coeficientes técnicos.
+            double vacasCustos = rebanhoVacasLactacao + rebanhoVacasSecas;
 
             // Sal mineral, concentrado e leite das bezerras (Coeficientes, tabPage35, coluna TOTAL
             // R$; relatório 8.5 a 8.7): a seção dos coeficientes já os dá para o rebanho de cada
@@ -771,7 +759,7 @@ namespace Herd_dimension
                 manutencaoInvernoHa * areaInvernoVacas,
                 benfeitoriasPorVaca * vacasCustos,
                 iatfPorCabeca * vacasCustos,
-                homensSistemaCustos * custoDiaHomemCustos * diasAnoMaoDeObraCustos,
+                homensSistemaCustos * custoDiaHomemCustos * diasAnoMaoObra,
                 vacinasPorVaca * vacasCustos,
                 maquinasPorVaca * vacasCustos,
                 energiaPorVaca * vacasCustos,
@@ -807,16 +795,16 @@ namespace Herd_dimension
                 manutencaoVeraoHa * areaVeraoNovilhas,
                 manutencaoInvernoHa * areaInvernoBezerrasDesmama,
                 manutencaoInvernoHa * areaInvernoNovilhas,
-                iatfPorCabeca * novilhasCustos,
+                iatfPorCabeca * rebanhoNovilhas,
                 maoDeObraFemeasCustos,
-                vacinasPorFemea * femeasReposicaoCustos,
-                benfeitoriasPorFemea * femeasReposicaoCustos,
-                maquinasPorFemea * femeasReposicaoCustos,
-                energiaPorFemea * femeasReposicaoCustos,
-                combustivelPorFemea * femeasReposicaoCustos,
-                seguroPorFemea * femeasReposicaoCustos,
-                internetPorFemea * femeasReposicaoCustos,
-                (outro1PorFemea + outro2PorFemea + outro3PorFemea + outro4PorFemea + outro5PorFemea) * femeasReposicaoCustos
+                vacinasPorFemea * femeasReposicao,
+                benfeitoriasPorFemea * femeasReposicao,
+                maquinasPorFemea * femeasReposicao,
+                energiaPorFemea * femeasReposicao,
+                combustivelPorFemea * femeasReposicao,
+                seguroPorFemea * femeasReposicao,
+                internetPorFemea * femeasReposicao,
+                (outro1PorFemea + outro2PorFemea + outro3PorFemea + outro4PorFemea + outro5PorFemea) * femeasReposicao
             };
             double custoOperacionalFemeas = 0;
             for (int iCustoFemeas = 0; iCustoFemeas < linhasCustoFemeas.Length; iCustoFemeas++)
@@ -828,7 +816,7 @@ namespace Herd_dimension
             }
             cvtfr.Text = custoOperacionalFemeas.ToString("N2");
             // Custo de uma novilha: o custo do ano de toda a recria pelas novilhas do rebanho.
-            cvufr.Text = divide(custoOperacionalFemeas / novilhasCustos).ToString("N2");
+            cvufr.Text = divide(custoOperacionalFemeas / rebanhoNovilhas).ToString("N2");
             #endregion
 
             // ---- Viabilidade econômica ----
@@ -877,10 +865,9 @@ namespace Herd_dimension
             if (!ler(saf, out receitaHaMilho)) return;
             if (!ler(hecsaf, out hectaresMilho)) return;
 
-            // Resultados das seções anteriores. Rebanho: vacas em lactação vl02 (tabela 4.4, coluna
-            // REBANHO) e VACAS DESCARTADAS desvac (INDICADORES DE EFICIÊNCIA). Leite das bezerras (8.7
+            // Resultados das seções anteriores. Rebanho: as vacas em lactação já lidas nos coeficientes
+            // e VACAS DESCARTADAS desvac (INDICADORES DE EFICIÊNCIA). Leite das bezerras (8.7
             // TOTAL KG): tlbz, que não é vendido. Custo operacional total de vacas (9.2) cvtvac e de novilhas (9.1) cvtfr.
-            double vacasLactacaoViabilidade = Convert.ToDouble(vl02.Text);
             double vacasDescartadasViabilidade = Convert.ToDouble(desvac.Text);
             double leiteBezerrasViabilidade = Convert.ToDouble(tlbz.Text);
             double custoOperacionalVacasViabilidade = Convert.ToDouble(cvtvac.Text);
@@ -909,7 +896,7 @@ namespace Herd_dimension
             double receitaFemeas01 = quantidadeFemeas01Vendidas * precoFemea01Vendida;
             double receitaFemeas12 = quantidadeFemeas12Vendidas * precoFemea12Vendida;
             // A produção por vaca por dia (plvd) já foi lida na mão-de-obra dos coeficientes.
-            double producaoLeiteAno = vacasLactacaoViabilidade * producaoLeiteVacaDia * 365;
+            double producaoLeiteAno = rebanhoVacasLactacao * producaoLeiteVacaDia * 365;
             double leiteVendidoAno = producaoLeiteAno - leiteBezerrasViabilidade;
             double receitaLeiteVendido = leiteVendidoAno * precoLeiteVendido;
             double receitaBrutaAnual = receitaVacasDescarte + receitaFemeas01 + receitaFemeas12 + receitaLeiteVendido - custoNovilhasAdquiridas;
@@ -1066,7 +1053,7 @@ namespace Herd_dimension
             if (taxaRealProprio != 0)
                 valorPresenteAnualizado = divide(valorPresenteLiquido * taxaRealProprio / (1 - divide(1 / Math.Pow(1 + taxaRealProprio, 8))));
             // TIR dos fluxos do produtor (anos 0 a 8) por bisseção entre -99% e 1000% ao ano, no máximo
-            // 200 passos, até o VPL ficar abaixo de um centavo. Sem troca de sinal do VPL nesse
+            // 200 passos, até o VPL ficar abaixo de um décimo de centavo. Sem troca de sinal do VPL nesse
             // intervalo (fluxos que nunca ficam positivos) não há TIR e ela fica 0.
             double taxaTirInferior = -0.99;
             double taxaTirSuperior = 10;
