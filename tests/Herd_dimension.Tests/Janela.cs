@@ -57,6 +57,12 @@ namespace Herd_dimension.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Types a herd of 50 cows and the rates that the herd section turns into head counts.</summary>
+        public void DigitarRebanho()
+        {
+            Digitar("qmtz", "50"); Digitar("tn", "80"); Digitar("td", "90"); Digitar("trf", "90"); Digitar("tdv", "20");
+        }
+
         public void Simular()
         {
             Menu("ferramentasToolStripMenuItem");

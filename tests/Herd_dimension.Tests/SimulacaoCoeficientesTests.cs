@@ -4,10 +4,10 @@ namespace Herd_dimension.Tests
 {
     public class SimulacaoCoeficientesTests
     {
-        // The herd's inputs: 50 cows, their rates and replacement females raised on the farm.
+        // The herd's inputs and replacement females raised on the farm.
         private static void RebanhoNaTela(Janela j)
         {
-            j.Digitar("qmtz", "50"); j.Digitar("tn", "80"); j.Digitar("td", "90"); j.Digitar("trf", "90"); j.Digitar("tdv", "20");
+            j.DigitarRebanho();
             j.Controle<System.Windows.Forms.CheckBox>("checkBox2").Checked = true;
         }
 

@@ -14,12 +14,6 @@ namespace Herd_dimension.Tests
             "cmpbz12", "cmpnov", "cmbpbz", "cmbpnov", "ciatffr", "cmofr", "cvmfr", "cmbfr", "cmmeqfr", "ceefr", "cgfr", "csegfr",
             "cintelfr", "outsfr" };
 
-        /// <summary>Types the herd's inputs: 50 cows and the rates that the herd section turns into the head counts.</summary>
-        static void Rebanho(Janela j)
-        {
-            j.Digitar("qmtz", "50"); j.Digitar("tn", "80"); j.Digitar("td", "90"); j.Digitar("trf", "90"); j.Digitar("tdv", "20");
-        }
-
         static double Soma(Janela j, string[] nomes)
         {
             return nomes.Sum(nome => j.Numero(nome));
@@ -30,7 +24,7 @@ namespace Herd_dimension.Tests
         {
             using (Janela j = new Janela())
             {
-                Rebanho(j);
+                j.DigitarRebanho();
                 j.Menu("carregarExemploToolStripMenuItem1");
 
                 double vacas = j.Numero("vl02") + j.Numero("vs02");
@@ -52,7 +46,7 @@ namespace Herd_dimension.Tests
                 j.Digitar("vm", "10");
                 j.Digitar("vmfr", "30");
                 j.Digitar("segfr", "12,5");
-                Rebanho(j);
+                j.DigitarRebanho();
                 j.Simular();
 
                 double femeas = j.Numero("bz02") + j.Numero("bz602") + j.Numero("nv02");
@@ -62,7 +56,7 @@ namespace Herd_dimension.Tests
                 Assert.InRange(j.Numero("cvufr") - j.Numero("cvtfr") / j.Numero("nv02"), -0.01, 0.01);
 
                 recria.Checked = false;
-                Rebanho(j);
+                j.DigitarRebanho();
                 j.Simular();
                 foreach (string nome in LinhasFemeas.Concat(new[] { "cvtfr", "cvufr" }))
                     Assert.Equal("0,00", j.Texto(nome));
