@@ -18,10 +18,11 @@ if ! lpstat -p PDF >/dev/null 2>&1; then
     lpadmin -d PDF
 fi
 export LANG=pt_BR.UTF-8 DOTNET_CLI_UI_LANGUAGE=en DOTNET_CLI_TELEMETRY_OPTOUT=1 DOTNET_NOLOGO=1
-# Mono itself now and then dies of a SIGSEGV while the tests build the form (once in 14 runs
-# here). A run that such a crash aborted is run once more; a run whose tests fail is not.
+# Mono itself now and then crashes, in its garbage collector while the tests build the form or
+# when the test host unloads (3 runs in 30 here). A run that such a crash aborted is run again, at
+# most three times in all; a run whose tests fail is not.
 log=$(mktemp)
-for attempt in 1 2; do
+for attempt in 1 2 3; do
     rc=0
     xvfb-run -a dotnet test tests/Herd_dimension.Tests --logger "console;verbosity=normal" 2>&1 | tee "$log" || rc=$?
     if [ "$rc" -eq 0 ] || ! grep -q "Test Run Aborted" "$log"; then break; fi
