@@ -221,7 +221,7 @@ namespace Herd_dimension
                     qs12fp.Text = streamReader.ReadLine();
                     qs13fp.Text = streamReader.ReadLine();
                     qs14fp.Text = streamReader.ReadLine();
-                    ps15fp.Text = streamReader.ReadLine();
+                    qs15fp.Text = streamReader.ReadLine();
                     ps1fp.Text = streamReader.ReadLine();
                     ps2fp.Text = streamReader.ReadLine();
                     ps3fp.Text = streamReader.ReadLine();
