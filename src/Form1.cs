@@ -386,7 +386,7 @@ namespace Herd_dimension
                 str.WriteLine(a);
                 a = qs14fp.Text;
                 str.WriteLine(a);
-                a = ps15fp.Text;
+                a = qs15fp.Text;
                 str.WriteLine(a);
                 a = ps1fp.Text;
                 str.WriteLine(a);
