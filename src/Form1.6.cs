@@ -223,7 +223,7 @@ namespace Herd_dimension
 	qs12fp.Text = "0";
 	qs13fp.Text = "0";
 	qs14fp.Text = "0";
-	ps15fp.Text = "0";
+	qs15fp.Text = "0";
 	ps1fp.Text = "0";
 	ps2fp.Text = "55";
 	ps3fp.Text = "55";
