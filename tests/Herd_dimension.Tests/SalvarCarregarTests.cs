@@ -15,11 +15,14 @@ namespace Herd_dimension.Tests
             using (Janela origem = new Janela())
             using (Janela destino = new Janela())
             {
+                origem.Digitar("qs15fp", "2");
                 origem.Menu("carregarExemploToolStripMenuItem1");
                 Assert.Equal("0,8", origem.Texto("qinbp1"));
+                Assert.Equal("0", origem.Texto("qs15fp"));
                 Assert.Equal("870,12", origem.Texto("tinbp1"));
                 origem.Digitar("qss4", "4");
                 origem.Digitar("qss5", "5");
+                origem.Digitar("qs15fp", "3");
                 origem.Controle<CheckBox>("checkBox2").Checked = !origem.Controle<CheckBox>("checkBox2").Checked;
                 origem.Controle<CheckBox>("cbani").Checked = !origem.Controle<CheckBox>("cbani").Checked;
                 origem.Simular();
@@ -38,6 +41,7 @@ namespace Herd_dimension.Tests
                 }
                 Assert.Equal("4", destino.Texto("qss4"));
                 Assert.Equal("5", destino.Texto("qss5"));
+                Assert.Equal("3", destino.Texto("qs15fp"));
             }
             File.Delete(arquivo);
         }
