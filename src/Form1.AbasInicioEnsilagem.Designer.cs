@@ -175,7 +175,7 @@ namespace Herd_dimension
             this.btnder.TabIndex = 2;
             this.btnder.Text = "VIABILIDADE ECONÔMICA";
             this.btnder.UseVisualStyleBackColor = true;
-            this.btnder.Click += new System.EventHandler(this.brnder_Click);
+            this.btnder.Click += new System.EventHandler(this.btnder_Click);
             // 
             // groupBox20
             // 

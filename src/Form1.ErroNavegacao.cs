@@ -100,7 +100,7 @@ namespace Herd_dimension
         {
             tabControl1.SelectedTab = tabinvestimentos;
         }
-        private void brnder_Click(object sender, EventArgs e)
+        private void btnder_Click(object sender, EventArgs e)
         {
             tabControl1.SelectedTab = tabviabilidade;
         }
