@@ -266,14 +266,14 @@ namespace Herd_dimension
             rebanhoDimensionamento[1] = quantidadeMatrizes - rebanhoDimensionamento[0];
             if (checkBox2.Checked == true)
             {
-                rebanhoDimensionamento[2] = quantidadeMatrizes * taxaNatalidade / 100 * 0.5;
+                rebanhoDimensionamento[2] = rebanhoDimensionamento[0] * 0.5;
                 rebanhoDimensionamento[3] = rebanhoDimensionamento[2] * taxaDesmama / 100;
                 rebanhoDimensionamento[4] = rebanhoDimensionamento[3] * taxaRecriaFemeas / 100;
             }
             double femeasReposicaoRebanho = rebanhoDimensionamento[2] + rebanhoDimensionamento[3] + rebanhoDimensionamento[4];
             double totalRebanhoDimensionamento = rebanhoDimensionamento[0] + rebanhoDimensionamento[1] + femeasReposicaoRebanho;
             Label[] rotulosRebanho = { vl02, vs02, bz02, bz602, nv02 };
-            for (int iRebanho = 0; iRebanho < 5; iRebanho++)
+            for (int iRebanho = 0; iRebanho < rebanhoDimensionamento.Length; iRebanho++)
                 rotulosRebanho[iRebanho].Text = rebanhoDimensionamento[iRebanho].ToString("N2");
             rebt.Text = totalRebanhoDimensionamento.ToString("N2");
             tfrepo.Text = femeasReposicaoRebanho.ToString("N2");
@@ -302,7 +302,7 @@ namespace Herd_dimension
             Label[] animaisHaVeraoDimensionamento = { vl01, vs01, bz01, bz601, nv01 };
             Label[] uaHaVeraoDimensionamento = { vl12, vs12, bz12, bez1260, nv12 };
             double demandaTotalVerao = 0, areaTotalVerao = 0;
-            for (int iVeraoRebanho = 0; iVeraoRebanho < 5; iVeraoRebanho++)
+            for (int iVeraoRebanho = 0; iVeraoRebanho < rebanhoDimensionamento.Length; iVeraoRebanho++)
             {
                 double kgCabecaDiaVerao, diasVeraoRebanho, uaCabecaVerao;
                 if (!ler(consumoVeraoDimensionamento[iVeraoRebanho], out kgCabecaDiaVerao)) return;
@@ -334,7 +334,7 @@ namespace Herd_dimension
             Label[] areaConservadaDimensionamento = { vl3, vs3, bz3, bz360, nv3 };
             Label[] animaisHaConservadaDimensionamento = { vl31, vs31, bz31, bz3160, nv31 };
             double demandaTotalInverno = 0, areaTotalInverno = 0, demandaTotalConservada = 0, areaTotalConservada = 0;
-            for (int iInvernoRebanho = 0; iInvernoRebanho < 5; iInvernoRebanho++)
+            for (int iInvernoRebanho = 0; iInvernoRebanho < rebanhoDimensionamento.Length; iInvernoRebanho++)
             {
                 double kgCabecaDiaInverno, diasInvernoRebanho, kgCabecaDiaConservada, diasConservadaRebanho;
                 if (!ler(consumoInvernoDimensionamento[iInvernoRebanho], out kgCabecaDiaInverno)) return;
