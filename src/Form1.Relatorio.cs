@@ -510,7 +510,7 @@ namespace Herd_dimension
                 }
 
                 // i is 17, so 10 + 20 = 30 for the 2.2 title, and its table runs from row 32, with
-                // TOTAL on row 48.
+                // TOTAL on row 50.
                 vd += i + 3;
 
                 // serviços formação
@@ -522,9 +522,9 @@ namespace Herd_dimension
 
                 item[0] = "ESPECIFICAÇÃO"; item[1] = sfbp1.Text; item[2] = sfbp2.Text; item[3] = sfbp3.Text; item[4] = sfbp4.Text; item[5] = sfbp5.Text;
                 item[6] = sfbp6.Text; item[7] = sfbp7.Text; item[8] = sfbp8.Text; item[9] = sfbp9.Text; item[10] = sfbp10.Text; item[11] = sfbp11.Text;
-                item[12] = sfbp12.Text; item[13] = sfbp13.Text; item[14] = sfbp14.Text; item[15] = sfbp15.Text;
+                item[12] = sfbp12.Text; item[13] = sfbp13.Text; item[14] = sfbp14.Text; item[15] = sfbp15.Text; item[16] = sfbp16.Text; item[17] = sfbp17.Text;
 
-                max = 16;
+                max = 18;
                 for (i = 0; i < max; i++) g.DrawString(item[i], fonte1, Brushes.Black, ini, (vd + i + 2) * linha + n1 + n2);
 
                 item[0] = "QTDE"; item[1] = qsbp1.Text; item[2] = qsbp2.Text; item[3] = qsbp3.Text; item[4] = qsbp4.Text; item[5] = qsbp5.Text;
@@ -595,27 +595,27 @@ namespace Herd_dimension
                 item[0] = "ESPECIFICAÇÃOES"; item[1] = tbox_i_bp_1.Text; item[2] = tbox_i_bp_2.Text; item[3] = tbox_i_bp_3.Text; item[4] = tbox_i_bp_4.Text;
                 item[5] = tbox_i_bp_5.Text; item[6] = tbox_i_bp_6.Text; item[7] = tbox_i_bp_7.Text; item[8] = tbox_i_bp_8.Text; item[9] = tbox_i_bp_9.Text;
                 item[10] = tbox_i_bp_10.Text; item[11] = tbox_i_bp_11.Text; item[12] = tbox_i_bp_12.Text; item[13] = tbox_i_bp_13.Text;
-                item[14] = tbox_i_bp_14.Text; item[15] = tbox_i_bp_15.Text;
+                item[14] = tbox_i_bp_14.Text; item[15] = tbox_i_bp_15.Text; item[16] = tbox_i_bp_16.Text; item[17] = tbox_i_bp_17.Text;
 
-                max = 16;
+                max = 18;
                 for (i = 0; i < max; i++) g.DrawString(item[i], fonte1, Brushes.Black, ini, (vd + i) * linha + n1 + n2);
 
                 item[0] = "QTDE"; item[1] = qinmbp1.Text; item[2] = qinmbp2.Text; item[3] = qinmbp3.Text; item[4] = qinmbp4.Text; item[5] = qinmbp5.Text;
                 item[6] = qinmbp6.Text; item[7] = qinmbp7.Text; item[8] = qinmbp8.Text; item[9] = qinmbp9.Text; item[10] = qinmbp10.Text;
-                item[11] = qinmbp11.Text; item[12] = qinmbp12.Text; item[13] = qinmbp13.Text; item[14] = qinmbp14.Text; item[15] = qinmbp15.Text;
+                item[11] = qinmbp11.Text; item[12] = qinmbp12.Text; item[13] = qinmbp13.Text; item[14] = qinmbp14.Text; item[15] = qinmbp15.Text; item[16] = qinmbp16.Text; item[17] = qinmbp17.Text;
 
                 for (i = 0; i < max; i++) g.DrawString(item[i], fonte1, Brushes.Black, va, (vd + i) * linha + n1 + n2);
 
                 item[0] = "R$/UNID."; item[1] = pinmbp1.Text; item[2] = pinmbp2.Text; item[3] = pinmbp3.Text; item[4] = pinmbp4.Text; item[5] = pinmbp5.Text;
                 item[6] = pinmbp6.Text; item[7] = pinmbp7.Text; item[8] = pinmbp8.Text; item[9] = pinmbp9.Text; item[10] = pinmbp10.Text;
-                item[11] = pinmbp11.Text; item[12] = pinmbp12.Text; item[13] = pinmbp13.Text; item[14] = pinmbp14.Text; item[15] = pinmbp15.Text;
+                item[11] = pinmbp11.Text; item[12] = pinmbp12.Text; item[13] = pinmbp13.Text; item[14] = pinmbp14.Text; item[15] = pinmbp15.Text; item[16] = pinmbp16.Text; item[17] = pinmbp17.Text;
 
 
                 for (i = 0; i < max; i++) g.DrawString(item[i], fonte1, Brushes.Black, vb, (vd + i) * linha + n1 + n2);
 
                 item[0] = "TOTAL R$"; item[1] = tinmbp1.Text; item[2] = tinmbp2.Text; item[3] = tinmbp3.Text; item[4] = tinmbp4.Text; item[5] = tinmbp5.Text;
                 item[6] = tinmbp6.Text; item[7] = tinmbp7.Text; item[8] = tinmbp8.Text; item[9] = tinmbp9.Text; item[10] = tinmbp10.Text;
-                item[11] = tinmbp11.Text; item[12] = tinmbp12.Text; item[13] = tinmbp13.Text; item[14] = tinmbp14.Text; item[15] = tinmbp15.Text;
+                item[11] = tinmbp11.Text; item[12] = tinmbp12.Text; item[13] = tinmbp13.Text; item[14] = tinmbp14.Text; item[15] = tinmbp15.Text; item[16] = tinmbp16.Text; item[17] = tinmbp17.Text;
 
                 for (i = 0; i < max; i++) g.DrawString(item[i], fonte1, Brushes.Black, vc, (vd + i) * linha + n1 + n2);
 
@@ -639,7 +639,7 @@ namespace Herd_dimension
                     e.Graphics.DrawRectangle(caneta2, vc, (i + 1 + vd) * linha + n1, 100, linha);
                 }
 
-                // i is 15, so 9 + 18 = 27 for the 2.4 title.
+                // i is 17, so 9 + 20 = 29 for the 2.4 title.
                 vd += i + 3;
 
                 desc = "2.4. SERVIÇOS MANUTENÇÃO";
@@ -649,25 +649,25 @@ namespace Herd_dimension
                 vc = 500;
                 item[0] = "ESPECIFICAÇÃO"; item[1] = smbp1.Text; item[2] = smbp2.Text; item[3] = smbp3.Text; item[4] = smbp4.Text; item[5] = smbp5.Text;
                 item[6] = smbp6.Text; item[7] = smbp7.Text; item[8] = smbp8.Text; item[9] = smbp9.Text; item[10] = smbp10.Text;
-                item[11] = smbp11.Text; item[12] = smbp12.Text; item[13] = smbp13.Text; item[14] = smbp14.Text;
+                item[11] = smbp11.Text; item[12] = smbp12.Text; item[13] = smbp13.Text; item[14] = smbp14.Text; item[15] = "";
 
                 max = 16;
                 for (i = 0; i < max; i++) g.DrawString(item[i], fonte1, Brushes.Black, ini, (vd + i + 2) * linha + n1 + n2);
 
                 item[0] = "QTDE"; item[1] = qsmbp1.Text; item[2] = qsmbp2.Text; item[3] = qsmbp3.Text; item[4] = qsmbp4.Text; item[5] = qsmbp5.Text;
                 item[6] = qsmbp6.Text; item[7] = qsmbp7.Text; item[8] = qsmbp8.Text; item[9] = qsmbp9.Text; item[10] = qsmbp10.Text;
-                item[11] = qsmbp11.Text; item[12] = qsmbp12.Text; item[13] = qsmbp13.Text; item[14] = qsmbp14.Text;
+                item[11] = qsmbp11.Text; item[12] = qsmbp12.Text; item[13] = qsmbp13.Text; item[14] = qsmbp14.Text; item[15] = "";
 
                 for (i = 0; i < max; i++) g.DrawString(item[i], fonte1, Brushes.Black, va, (vd + i + 2) * linha + n1 + n2);
 
                 item[0] = "R$/UNID."; item[1] = psmbp1.Text; item[2] = psmbp2.Text; item[3] = psmbp3.Text; item[4] = psmbp4.Text; item[5] = psmbp5.Text;
                 item[6] = psmbp6.Text; item[7] = psmbp7.Text; item[8] = psmbp8.Text; item[9] = psmbp9.Text; item[10] = psmbp10.Text;
-                item[11] = psmbp11.Text; item[12] = psmbp12.Text; item[13] = psmbp13.Text; item[14] = psmbp14.Text;
+                item[11] = psmbp11.Text; item[12] = psmbp12.Text; item[13] = psmbp13.Text; item[14] = psmbp14.Text; item[15] = "";
                 for (i = 0; i < max; i++) g.DrawString(item[i], fonte1, Brushes.Black, vb, (vd + i + 2) * linha + n1 + n2);
 
                 item[0] = "TOTAL R$"; item[1] = tsmbp1.Text; item[2] = tsmbp2.Text; item[3] = tsmbp3.Text; item[4] = tsmbp4.Text; item[5] = tsmbp5.Text;
                 item[6] = tsmbp6.Text; item[7] = tsmbp7.Text; item[8] = tsmbp8.Text; item[9] = tsmbp9.Text; item[10] = tsmbp10.Text;
-                item[11] = tsmbp11.Text; item[12] = tsmbp12.Text; item[13] = tsmbp13.Text; item[14] = tsmbp14.Text;
+                item[11] = tsmbp11.Text; item[12] = tsmbp12.Text; item[13] = tsmbp13.Text; item[14] = tsmbp14.Text; item[15] = "";
 
                 for (i = 0; i < max; i++) g.DrawString(item[i], fonte1, Brushes.Black, vc, (vd + 2 + i) * linha + n1 + n2);
 
@@ -691,7 +691,7 @@ namespace Herd_dimension
                     e.Graphics.DrawRectangle(caneta2, vc, (i + 3 + vd) * linha + n1, 100, linha);
                 }
 
-                // 27 + 20 = 47 for the 2.5 title, and its rows run from 49 to 58.
+                // 29 + 20 = 49 for the 2.5 title, and its rows run from 51 to 60.
                 vd += i + 5;
 
                 desc = "2.5. INDICADORES DE PRODUTIVIDADE E CUSTOS";
@@ -2078,7 +2078,7 @@ namespace Herd_dimension
                 item[0] = "KG/DIA"; item[1] = vlacv.Text; item[2] = vlaci.Text; item[3] = vsvi.Text;
                 item[4] = cbz.Text; item[5] = ccbz12.Text; item[6] = cnov.Text;
 
-                for (i = 0; i < 6; i++) g.DrawString(item[i], fonte1, Brushes.Black, va, (vf + i) * linha + n1 + n2);
+                for (i = 0; i < 7; i++) g.DrawString(item[i], fonte1, Brushes.Black, va, (vf + i) * linha + n1 + n2);
 
                 item[0] = "Nº DIAS"; item[1] = dcvlv.Text; item[2] = dcvli.Text; item[3] = dcvs.Text; item[4] = dcbz.Text;
                 item[5] = dcbz12.Text; item[6] = dcnov.Text; item[7] = "TOTAL";

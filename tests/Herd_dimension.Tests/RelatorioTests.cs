@@ -40,6 +40,13 @@ namespace Herd_dimension.Tests
             using (Janela j = new Janela())
             {
                 j.Menu("carregarExemploToolStripMenuItem1");
+                // Rows 16 and 17 of the winter tables 2.2 and 2.3, a 2.3 row 15 total that the
+                // 2.4 table must not repeat, and the heifers' concentrate in 8.6.
+                j.Digitar("sfbp16", "gradagem extra");
+                j.Digitar("tbox_i_bp_17", "gesso agrícola");
+                j.Digitar("qinmbp15", "2"); j.Digitar("pinmbp15", "1,5");
+                j.Digitar("cnov", "3,33");
+                j.Simular();
                 for (int vez = 0; vez < 2; vez++)
                 {
                     DateTime inicio = DateTime.UtcNow.AddSeconds(-1);
@@ -51,6 +58,11 @@ namespace Herd_dimension.Tests
                     Assert.Contains("1.1. INSUMOS PARA FORMAÇÃO", paginas[0]);
                     Assert.Contains(j.Texto("tinfp"), paginas[0]);
                     Assert.Contains(j.Texto("tsfp"), paginas[0]);
+                    Assert.Contains("gradagem extra", paginas[2]);
+                    Assert.Contains("gesso agrícola", paginas[3]);
+                    Assert.Equal("3,00", j.Texto("tinmbp15"));
+                    Assert.Single(paginas[3].Split(new[] { ' ', '\n' }), t => t == "3,00");
+                    Assert.Matches(@"NOVILHAS +3,33 ", paginas[11]);
                 }
             }
         }
